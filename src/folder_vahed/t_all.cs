@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Input;
-using DevComponents.DotNetBar.Menus;
 using FastReport;
 using System;
 using System.Collections.Generic;

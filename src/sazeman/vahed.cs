@@ -42,7 +42,7 @@ namespace teltazo.sazeman
         teltazo.DB_lines_tanzemat db_tanzemat=new DB_lines_tanzemat();
         teltazo.folder_vahed.DB_lines_tashakol db_DB_lines_tashakol = new folder_vahed.DB_lines_tashakol();
         
-        teltazo.t_hagheghi.DB_lines_mojavez db_DB_lines_mojavez = new t_hagheghi.DB_lines_mojavez();
+        teltazo.folder_vahed.DB_lines_mojavez db_DB_lines_mojavez = new folder_vahed.DB_lines_mojavez();
 
         private void com_blok()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 
 namespace teltazo.masjed.rokesh
 {

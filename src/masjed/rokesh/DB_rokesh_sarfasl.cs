@@ -1,6 +1,5 @@
 using System.Data;
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 
 namespace teltazo.masjed.rokesh
 {

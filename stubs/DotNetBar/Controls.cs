@@ -1,0 +1,99 @@
+// Stand-in for DevComponents.DotNetBar, the commercial control library that the forms use and that
+// no registry serves. Each control is the plain Windows Forms control underneath, with only the
+// members and enums that the forms set; the styling values are kept and otherwise do nothing.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public enum eDotNetBarStyle { StyleManagerControlled }
+    public enum eColorSchemePart
+    {
+        None, BarBackground, BarDockedBorder, ItemBorder, ItemText, PanelBackground, PanelBackground2,
+        PanelBorder, PanelText, TabItemSelectedBackground, TabItemSelectedBorder, TabItemText
+    }
+    public enum eBorderType { None, SingleLine, DoubleLine, DashedLine }
+    public enum eStyleBorderType { None, Solid }
+    public enum eCornerType { Square, Rounded }
+    public enum eButtonColor { OrangeWithBackground, BlueOrb, Yellow }
+
+    public class ColorPart
+    {
+        public Color Color { get; set; }
+        public eColorSchemePart ColorSchemePart { get; set; }
+    }
+
+    public class ItemStyle
+    {
+        public StringAlignment Alignment { get; set; }
+        public ColorPart BackColor1 { get; } = new ColorPart();
+        public ColorPart BackColor2 { get; } = new ColorPart();
+        public ColorPart BorderColor { get; } = new ColorPart();
+        public ColorPart ForeColor { get; } = new ColorPart();
+        public eBorderType Border { get; set; }
+        public int BorderWidth { get; set; }
+        public int CornerDiameter { get; set; }
+        public eCornerType CornerType { get; set; }
+        public int GradientAngle { get; set; }
+    }
+
+    public class ElementStyle
+    {
+        public string Class { get; set; }
+        public eCornerType CornerType { get; set; }
+        public eStyleBorderType BorderBottom { get; set; }
+        public eStyleBorderType BorderLeft { get; set; }
+        public eStyleBorderType BorderRight { get; set; }
+        public eStyleBorderType BorderTop { get; set; }
+        public eColorSchemePart BorderColorSchemePart { get; set; }
+    }
+
+    public class RoundRectangleShapeDescriptor
+    {
+        public RoundRectangleShapeDescriptor(int cornerSize) { CornerSize = cornerSize; }
+        public int CornerSize { get; }
+    }
+
+    public class PanelEx : Panel
+    {
+        public Color CanvasColor { get; set; }
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
+        public Color DisabledBackColor { get; set; }
+        public ItemStyle Style { get; } = new ItemStyle();
+        public ItemStyle StyleMouseDown { get; } = new ItemStyle();
+        public ItemStyle StyleMouseOver { get; } = new ItemStyle();
+    }
+
+    public class ButtonX : Button
+    {
+        public eButtonColor ColorTable { get; set; }
+        public RoundRectangleShapeDescriptor Shape { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+    }
+
+    public class LabelX : Label
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+    }
+}
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        public ElementStyle Border { get; } = new ElementStyle();
+        public bool PreventEnterBeep { get; set; }
+    }
+
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool SelectAllSignVisible { get; set; }
+        public void BeginInit() { ((System.ComponentModel.ISupportInitialize)this).BeginInit(); }
+        public void EndInit() { ((System.ComponentModel.ISupportInitialize)this).EndInit(); }
+    }
+}
