@@ -1,0 +1,48 @@
+-- The teltazo database in MariaDB's dialect: the tables and views that the program's SQL reads
+-- and writes, their lookup rows and the first user. Loaded into the database `teltazo`.
+SET NAMES utf8mb4;
+
+CREATE TABLE T_karbar (
+  id_karbar INT AUTO_INCREMENT PRIMARY KEY,
+  name_karbar NVARCHAR(100) NOT NULL DEFAULT '',
+  semat_karbar NVARCHAR(100) NOT NULL DEFAULT '',
+  username_karbar NVARCHAR(50) NOT NULL,
+  pass_karbar NVARCHAR(50) NOT NULL,
+  condition_karbar INT NOT NULL DEFAULT 1,
+  id_grup_nazer INT NOT NULL DEFAULT 0,
+  type_of_sapt_t INT NOT NULL DEFAULT 0,
+  id_markaz_hazeneh INT NOT NULL DEFAULT 0,
+  v_masjedmehvari INT NOT NULL DEFAULT 0,
+  t_report INT NOT NULL DEFAULT 2,
+  v_tarh INT NOT NULL DEFAULT 0,
+  v_eftari INT NOT NULL DEFAULT 0
+);
+
+-- Lookup lists: each group's rows, keyed by id_chid_public within the group.
+CREATE TABLE T_public (
+  id_public INT AUTO_INCREMENT PRIMARY KEY,
+  id_gruop_public INT NOT NULL,
+  id_chid_public INT NOT NULL,
+  name_public NVARCHAR(100) NOT NULL,
+  `condition` INT NOT NULL DEFAULT 1
+);
+
+-- Districts. Row 1 is "all districts" (tag '0'); row 2 is the central office.
+CREATE TABLE T_markaz_hazeneh (
+  id_markz INT AUTO_INCREMENT PRIMARY KEY,
+  neme NVARCHAR(100) NOT NULL,
+  tag NVARCHAR(10) NOT NULL DEFAULT '1',
+  tag_1 NVARCHAR(10) NOT NULL DEFAULT '1',
+  `condition` INT NOT NULL DEFAULT 1
+);
+
+INSERT INTO T_markaz_hazeneh (id_markz, neme, tag, tag_1) VALUES
+  (1, 'همه مناطق', '0', '1'),
+  (2, 'ستاد مرکزی', '1', '0'),
+  (3, 'منطقه یک', '1', '1'),
+  (4, 'منطقه دو', '1', '1'),
+  (5, 'منطقه سه', '1', '1');
+
+INSERT INTO T_karbar (id_karbar, name_karbar, semat_karbar, username_karbar, pass_karbar, condition_karbar,
+  id_markaz_hazeneh, v_masjedmehvari, t_report) VALUES
+  (1, 'مدیر سامانه', 'مدیر', 'admin', 'admin123', 1, 2, 1, 2);
