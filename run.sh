@@ -50,7 +50,9 @@ x() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1
 if [ "$mode" = test ]; then
   runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: //')/xunit.runner.console" -name xunit.console.exe -path '*net48*' | head -1)
   out=tests/teltazo.Tests/bin/Release/net48
-  x mono "$runner" "$out/teltazo.Tests.dll" -noshadow -xml "$state/results.xml"
+  # The runner sits beside the tests, so that Application.StartupPath finds report/ as the program does.
+  cp "$(dirname "$runner")"/* "$out/"
+  x mono "$out/xunit.console.exe" "$out/teltazo.Tests.dll" -noshadow -xml "$state/results.xml"
   rc=$?
   passed=$(grep -o 'passed="[0-9]*"' "$state/results.xml" | head -1 | tr -dc 0-9)
   failed=$(grep -o 'failed="[0-9]*"' "$state/results.xml" | head -1 | tr -dc 0-9)

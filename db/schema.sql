@@ -46,3 +46,31 @@ INSERT INTO T_markaz_hazeneh (id_markz, neme, tag, tag_1) VALUES
 INSERT INTO T_karbar (id_karbar, name_karbar, semat_karbar, username_karbar, pass_karbar, condition_karbar,
   id_markaz_hazeneh, v_masjedmehvari, t_report) VALUES
   (1, 'مدیر سامانه', 'مدیر', 'admin', 'admin123', 1, 2, 1, 2);
+
+-- Associations (no_tashakol 1 or 2, a permit type of T_public group 10) and organisation units
+-- (no_tashakol 3). kod_masjed ties an association to a mosque.
+CREATE TABLE T_tashakol (
+  id_tasakol INT AUTO_INCREMENT PRIMARY KEY,
+  name_tashakol NVARCHAR(200) NOT NULL,
+  no_tashakol INT NOT NULL,
+  kod_hamyar NVARCHAR(50) NOT NULL DEFAULT '',
+  masol NVARCHAR(100) NOT NULL DEFAULT '',
+  kod_meli_masol NVARCHAR(20) NOT NULL DEFAULT '',
+  tel_masol NVARCHAR(50) NOT NULL DEFAULT '',
+  kod_mojavez NVARCHAR(50) NOT NULL DEFAULT '',
+  mantagh_shahrdari INT NOT NULL DEFAULT 0,
+  adress NVARCHAR(400) NOT NULL DEFAULT '',
+  kod_masjed INT NOT NULL DEFAULT 0
+);
+
+CREATE VIEW V_tashakol AS
+  SELECT t.*, p.name_public, m.neme AS mantaghe_sh, m.id_markz
+  FROM T_tashakol t
+  LEFT JOIN T_public p ON p.id_gruop_public = 10 AND p.id_chid_public = t.no_tashakol
+  LEFT JOIN T_markaz_hazeneh m ON m.id_markz = t.mantagh_shahrdari;
+
+INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
+  (10, 0, 'همه'),
+  (10, 1, 'دارای مجوز'),
+  (10, 2, 'بدون مجوز'),
+  (10, 3, 'واحد سازمانی');

@@ -25,6 +25,8 @@ namespace teltazo
         private TextBoxX textBoxX2;
         private ButtonX buttonX1;
         private ButtonX buttonX2;
+        private ButtonX buttonX4;
+        private ButtonX buttonX3;
 
         DB_karbar db_karbar = new DB_karbar();
 
@@ -61,6 +63,16 @@ namespace teltazo
             panelEx3.Visible = true;
         }
 
+        private void buttonX3_Click(object sender, EventArgs e)
+        {
+            new sazeman.vahed().Show();
+        }
+
+        private void buttonX4_Click(object sender, EventArgs e)
+        {
+            new folder_vahed.t_all().Show();
+        }
+
         private void buttonX2_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -87,6 +99,8 @@ namespace teltazo
             this.textBoxX2 = new TextBoxX();
             this.buttonX1 = new ButtonX();
             this.buttonX2 = new ButtonX();
+            this.buttonX4 = new ButtonX();
+            this.buttonX3 = new ButtonX();
             this.panelEx1.SuspendLayout();
             this.panelEx2.SuspendLayout();
             this.panelEx3.SuspendLayout();
@@ -204,6 +218,8 @@ namespace teltazo
             this.panelEx3.CanvasColor = SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx3.Controls.Add(this.labelX3);
+            this.panelEx3.Controls.Add(this.buttonX4);
+            this.panelEx3.Controls.Add(this.buttonX3);
             this.panelEx3.DisabledBackColor = Color.Empty;
             this.panelEx3.Location = new Point(50, 20);
             this.panelEx3.Name = "panelEx3";
@@ -231,6 +247,30 @@ namespace teltazo
             this.labelX3.Size = new Size(460, 37);
             this.labelX3.TabIndex = 20;
             this.labelX3.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // buttonX3
+            // 
+            this.buttonX3.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX3.Location = new Point(100, 55);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX3.Size = new Size(300, 40);
+            this.buttonX3.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX3.TabIndex = 0;
+            this.buttonX3.Text = "واحدهای سازمانی";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            // 
+            // buttonX4
+            // 
+            this.buttonX4.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX4.Location = new Point(100, 103);
+            this.buttonX4.Name = "buttonX4";
+            this.buttonX4.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX4.Size = new Size(300, 40);
+            this.buttonX4.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX4.TabIndex = 1;
+            this.buttonX4.Text = "تشکل‌ها";
+            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
             // 
             // buttonX2
             // 

@@ -32,9 +32,13 @@ static class SqlServerStandIn
         }
     }
 
-    /// <summary>The one change of T-SQL into MariaDB's dialect that the program's SQL needs.</summary>
+    /// <summary>
+    /// The changes of T-SQL into MariaDB's dialect that the program's SQL needs: DELETE without
+    /// FROM, SCOPE_IDENTITY(), and the column name `condition`, a reserved word in MariaDB.
+    /// </summary>
     public static string Rewrite(string sql)
     {
+        sql = Regex.Replace(sql, @"(?<![`\w])condition(?![`\w])", "`condition`", RegexOptions.IgnoreCase);
         sql = Regex.Replace(sql, @"\bdelete\s+(?!from\b)(?=[A-Za-z_])", "DELETE FROM ", RegexOptions.IgnoreCase);
         return Regex.Replace(sql, @"\bSCOPE_IDENTITY\(\)", "LAST_INSERT_ID()", RegexOptions.IgnoreCase);
     }

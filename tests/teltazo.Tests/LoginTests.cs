@@ -28,7 +28,6 @@ namespace teltazo.Tests
             pablic_moteghayer.id_karbar = 0;
             var form2 = new Form2();
             form2.Show();
-            Ui.Pump();
             Ui.C(form2, "textBoxX1").Text = user;
             Ui.C(form2, "textBoxX2").Text = password;
             var messages = Ui.Click(form2, "buttonX1");

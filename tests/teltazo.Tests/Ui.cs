@@ -16,17 +16,18 @@ namespace teltazo.Tests
     /// </summary>
     static class Ui
     {
+        static int depth;
+
         public static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(form);
+            }
         }
 
         public static Control C(object form, string name) { return Get<Control>(form, name); }
-
-        public static void Pump()
-        {
-            for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-        }
 
         /// <summary>
         /// Runs the action; each message box it opens is closed and its text returned, and each
@@ -36,22 +37,39 @@ namespace teltazo.Tests
         {
             var messages = new List<string>();
             var seen = new HashSet<Form>();
+            int level = ++depth;
+            Exception failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (level != depth) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible || !seen.Add(f)) continue;
                     if (f.GetType().Name == "MessageBoxForm")
+                    {
                         messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f) as string)));
-                    else if (onDialog != null) onDialog(f);
-                    f.Close();
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                    else
+                    {
+                        // The dialog's work runs from its own message loop, not inside this tick,
+                        // so that the message boxes it opens are closed in turn.
+                        Form dialog = f;
+                        dialog.BeginInvoke(new Action(() =>
+                        {
+                            try { if (onDialog != null) onDialog(dialog); }
+                            catch (Exception e2) { failure = e2; }
+                            finally { dialog.DialogResult = DialogResult.Cancel; }
+                        }));
+                    }
                 }
             };
             timer.Start();
-            try { action(); Pump(); }
-            finally { timer.Stop(); }
+            try { action(); }
+            finally { timer.Stop(); depth--; }
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return messages;
         }
 
@@ -65,7 +83,6 @@ namespace teltazo.Tests
         {
             var form2 = new Form2();
             form2.Show();
-            Pump();
             C(form2, "textBoxX1").Text = "admin";
             C(form2, "textBoxX2").Text = "admin123";
             Assert.Empty(Click(form2, "buttonX1"));
@@ -77,7 +94,6 @@ namespace teltazo.Tests
         {
             Click(form2, button);
             T screen = Application.OpenForms.OfType<T>().Last();
-            Pump();
             return screen;
         }
 
