@@ -74,3 +74,55 @@ INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
   (10, 1, 'دارای مجوز'),
   (10, 2, 'بدون مجوز'),
   (10, 3, 'واحد سازمانی');
+
+-- Mosques. mantaghe is the district (T_markaz_hazeneh.id_markz), v_tarh_masjed the status
+-- (T_public group 52), kod_hami the code that ties the mosque to an association's kod_hamyar.
+CREATE TABLE T_masjed (
+  id_masjed INT AUTO_INCREMENT PRIMARY KEY,
+  mantaghe INT NOT NULL,
+  v_tarh_masjed INT NOT NULL,
+  name_masjed NVARCHAR(200) NOT NULL,
+  adres NVARCHAR(400) NOT NULL DEFAULT '',
+  metraj NVARCHAR(50) NOT NULL DEFAULT '',
+  metraj_zerbana NVARCHAR(50) NOT NULL DEFAULT '',
+  tel NVARCHAR(50) NOT NULL DEFAULT '',
+  no_makan INT NOT NULL DEFAULT 0,
+  sath INT NOT NULL DEFAULT 0,
+  kod_posti NVARCHAR(20) NOT NULL DEFAULT '',
+  kod_hami INT NOT NULL DEFAULT 0
+);
+
+CREATE VIEW V_masjed_all AS
+  SELECT m.id_masjed, m.name_masjed, m.mantaghe, z.neme, m.v_tarh_masjed, p.name_public, p.id_gruop_public,
+    m.kod_hami, m.adres, m.tel,
+    (SELECT t.masol FROM T_tashakol t WHERE m.kod_hami <> 0 AND t.kod_hamyar = CAST(m.kod_hami AS CHAR) ORDER BY t.id_tasakol DESC LIMIT 1) AS masol,
+    (SELECT t.tel_masol FROM T_tashakol t WHERE m.kod_hami <> 0 AND t.kod_hamyar = CAST(m.kod_hami AS CHAR) ORDER BY t.id_tasakol DESC LIMIT 1) AS tel_masol
+  FROM T_masjed m
+  LEFT JOIN T_markaz_hazeneh z ON z.id_markz = m.mantaghe
+  LEFT JOIN T_public p ON p.id_gruop_public = 52 AND p.id_chid_public = m.v_tarh_masjed;
+
+-- A mosque's associations: permit status (T_public group 1006) and activity status (group 4).
+CREATE TABLE T_tashalol_masjed (
+  id_tashalol_masjed INT AUTO_INCREMENT PRIMARY KEY,
+  id_masjed INT NOT NULL,
+  mojavez_tashalol_masjed INT NOT NULL,
+  v_tashalol_masjed INT NOT NULL,
+  name_tashalol_masjed NVARCHAR(200) NOT NULL
+);
+
+CREATE VIEW V_tashakol_masjed AS
+  SELECT t.*, m.name_public AS name_mojavez, v.name_public AS name_vazeyat
+  FROM T_tashalol_masjed t
+  LEFT JOIN T_public m ON m.id_gruop_public = 1006 AND m.id_chid_public = t.mojavez_tashalol_masjed
+  LEFT JOIN T_public v ON v.id_gruop_public = 4 AND v.id_chid_public = t.v_tashalol_masjed;
+
+INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
+  (52, 0, 'همه'),
+  (52, 1, 'محوری'),
+  (52, 2, 'عادی'),
+  (1006, 0, 'انتخاب کنید'),
+  (1006, 1, 'دارای مجوز'),
+  (1006, 2, 'فاقد مجوز'),
+  (4, 0, 'انتخاب کنید'),
+  (4, 1, 'فعال'),
+  (4, 2, 'غیرفعال');

@@ -25,6 +25,7 @@ namespace teltazo
         private TextBoxX textBoxX2;
         private ButtonX buttonX1;
         private ButtonX buttonX2;
+        private ButtonX buttonX5;
         private ButtonX buttonX4;
         private ButtonX buttonX3;
 
@@ -73,6 +74,11 @@ namespace teltazo
             new folder_vahed.t_all().Show();
         }
 
+        private void buttonX5_Click(object sender, EventArgs e)
+        {
+            new masjed.masjed_all().Show();
+        }
+
         private void buttonX2_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -99,6 +105,7 @@ namespace teltazo
             this.textBoxX2 = new TextBoxX();
             this.buttonX1 = new ButtonX();
             this.buttonX2 = new ButtonX();
+            this.buttonX5 = new ButtonX();
             this.buttonX4 = new ButtonX();
             this.buttonX3 = new ButtonX();
             this.panelEx1.SuspendLayout();
@@ -218,6 +225,7 @@ namespace teltazo
             this.panelEx3.CanvasColor = SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx3.Controls.Add(this.labelX3);
+            this.panelEx3.Controls.Add(this.buttonX5);
             this.panelEx3.Controls.Add(this.buttonX4);
             this.panelEx3.Controls.Add(this.buttonX3);
             this.panelEx3.DisabledBackColor = Color.Empty;
@@ -271,6 +279,18 @@ namespace teltazo
             this.buttonX4.TabIndex = 1;
             this.buttonX4.Text = "تشکل‌ها";
             this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
+            // 
+            // buttonX5
+            // 
+            this.buttonX5.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX5.Location = new Point(100, 151);
+            this.buttonX5.Name = "buttonX5";
+            this.buttonX5.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX5.Size = new Size(300, 40);
+            this.buttonX5.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX5.TabIndex = 2;
+            this.buttonX5.Text = "مساجد";
+            this.buttonX5.Click += new EventHandler(this.buttonX5_Click);
             // 
             // buttonX2
             // 
