@@ -126,3 +126,70 @@ INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
   (4, 0, 'انتخاب کنید'),
   (4, 1, 'فعال'),
   (4, 2, 'غیرفعال');
+
+-- Services: how each is offered (T_public group 4000), its kind (4001), working group (4002),
+-- status (4) and supervising body (T_nazer).
+CREATE TABLE T_khadamat (
+  id_khadamat INT AUTO_INCREMENT PRIMARY KEY,
+  kodeng NVARCHAR(50) NOT NULL,
+  name NVARCHAR(200) NOT NULL,
+  no_erae INT NOT NULL DEFAULT 0,
+  no_khedmat INT NOT NULL DEFAULT 0,
+  kargroh INT NOT NULL DEFAULT 0,
+  vahed NVARCHAR(50) NOT NULL DEFAULT '',
+  hadeaghal NVARCHAR(50) NOT NULL DEFAULT '',
+  hadeaksar NVARCHAR(50) NOT NULL DEFAULT '',
+  vazeyat INT NOT NULL DEFAULT 0,
+  tozehat NVARCHAR(400) NOT NULL DEFAULT '',
+  nazer_ejraey INT NOT NULL DEFAULT 0
+);
+
+-- Supervising bodies; the first row is the "choose" row.
+CREATE TABLE T_nazer (
+  id_nazer INT AUTO_INCREMENT PRIMARY KEY,
+  name_nazer NVARCHAR(100) NOT NULL
+);
+
+CREATE VIEW V_khedmat AS
+  SELECT k.*, e.name_public AS name_erae, n.name_public AS name_no_khedmat, g.name_public AS name_kargroh,
+    v.name_public AS name_vazeyat, z.name_nazer
+  FROM T_khadamat k
+  LEFT JOIN T_public e ON e.id_gruop_public = 4000 AND e.id_chid_public = k.no_erae
+  LEFT JOIN T_public n ON n.id_gruop_public = 4001 AND n.id_chid_public = k.no_khedmat
+  LEFT JOIN T_public g ON g.id_gruop_public = 4002 AND g.id_chid_public = k.kargroh
+  LEFT JOIN T_public v ON v.id_gruop_public = 4 AND v.id_chid_public = k.vazeyat
+  LEFT JOIN T_nazer z ON z.id_nazer = k.nazer_ejraey
+  ORDER BY k.kodeng;
+
+-- Services requested for a mosque; mab_kol is mab times tedad.
+CREATE TABLE T_khedmat_masjed (
+  id_khedmat_masjed INT AUTO_INCREMENT PRIMARY KEY,
+  id_masjed INT NOT NULL,
+  id_khedmat INT NOT NULL,
+  tedad INT NOT NULL,
+  mab BIGINT NOT NULL,
+  vahed NVARCHAR(50) NOT NULL DEFAULT '',
+  id_vazeyat_darkast INT NOT NULL DEFAULT 0,
+  name_khadamat NVARCHAR(200) NOT NULL DEFAULT '',
+  mab_kol BIGINT NOT NULL,
+  sal INT NOT NULL DEFAULT 0,
+  id_markz_hazeneh INT NOT NULL DEFAULT 0,
+  sry INT NOT NULL DEFAULT 0,
+  tarekh_eray_khedmat NVARCHAR(10) NOT NULL DEFAULT ''
+);
+
+INSERT INTO T_nazer (id_nazer, name_nazer) VALUES
+  (1, 'انتخاب کنید'),
+  (2, 'معاونت فرهنگی'),
+  (3, 'معاونت خدمات شهری');
+
+INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
+  (4000, 0, 'انتخاب کنید'),
+  (4000, 1, 'حضوری'),
+  (4000, 2, 'غیرحضوری'),
+  (4001, 0, 'انتخاب کنید'),
+  (4001, 1, 'فرهنگی'),
+  (4001, 2, 'عمرانی'),
+  (4002, 0, 'انتخاب کنید'),
+  (4002, 1, 'کارگروه یک'),
+  (4002, 2, 'کارگروه دو');

@@ -25,6 +25,7 @@ namespace teltazo
         private TextBoxX textBoxX2;
         private ButtonX buttonX1;
         private ButtonX buttonX2;
+        private ButtonX buttonX6;
         private ButtonX buttonX5;
         private ButtonX buttonX4;
         private ButtonX buttonX3;
@@ -79,6 +80,11 @@ namespace teltazo
             new masjed.masjed_all().Show();
         }
 
+        private void buttonX6_Click(object sender, EventArgs e)
+        {
+            new masjed.khadamat_all().Show();
+        }
+
         private void buttonX2_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -105,6 +111,7 @@ namespace teltazo
             this.textBoxX2 = new TextBoxX();
             this.buttonX1 = new ButtonX();
             this.buttonX2 = new ButtonX();
+            this.buttonX6 = new ButtonX();
             this.buttonX5 = new ButtonX();
             this.buttonX4 = new ButtonX();
             this.buttonX3 = new ButtonX();
@@ -225,6 +232,7 @@ namespace teltazo
             this.panelEx3.CanvasColor = SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx3.Controls.Add(this.labelX3);
+            this.panelEx3.Controls.Add(this.buttonX6);
             this.panelEx3.Controls.Add(this.buttonX5);
             this.panelEx3.Controls.Add(this.buttonX4);
             this.panelEx3.Controls.Add(this.buttonX3);
@@ -291,6 +299,18 @@ namespace teltazo
             this.buttonX5.TabIndex = 2;
             this.buttonX5.Text = "مساجد";
             this.buttonX5.Click += new EventHandler(this.buttonX5_Click);
+            // 
+            // buttonX6
+            // 
+            this.buttonX6.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX6.Location = new Point(100, 199);
+            this.buttonX6.Name = "buttonX6";
+            this.buttonX6.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX6.Size = new Size(300, 40);
+            this.buttonX6.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX6.TabIndex = 3;
+            this.buttonX6.Text = "خدمات";
+            this.buttonX6.Click += new EventHandler(this.buttonX6_Click);
             // 
             // buttonX2
             // 

@@ -50,7 +50,8 @@ namespace teltazo.Tests
                     {
                         messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f) as string)));
-                        f.DialogResult = DialogResult.Cancel;
+                        // Yes answers a question and closes a plain message alike.
+                        f.DialogResult = DialogResult.Yes;
                     }
                     else
                     {
