@@ -193,3 +193,34 @@ INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
   (4002, 0, 'انتخاب کنید'),
   (4002, 1, 'کارگروه یک'),
   (4002, 2, 'کارگروه دو');
+
+-- Service lists and their items; an item's mab_kol is mab times tedad.
+CREATE TABLE T_list_khadamat (
+  id_list_khadamat INT AUTO_INCREMENT PRIMARY KEY,
+  name_list_khadamat NVARCHAR(200) NOT NULL
+);
+
+CREATE TABLE T_khadamat_list_child (
+  id_khadamat_list_child INT AUTO_INCREMENT PRIMARY KEY,
+  id_list_khadamat INT NOT NULL,
+  id_khedmat INT NOT NULL,
+  tedad INT NOT NULL,
+  mab BIGINT NOT NULL,
+  vahed NVARCHAR(50) NOT NULL DEFAULT '',
+  id_vazeyat_darkast INT NOT NULL DEFAULT 0,
+  name_khadamat NVARCHAR(200) NOT NULL DEFAULT '',
+  mab_kol BIGINT NOT NULL,
+  sal INT NOT NULL DEFAULT 0,
+  id_markz_hazeneh INT NOT NULL DEFAULT 0,
+  tarekh_eray_khedmat NVARCHAR(10) NOT NULL DEFAULT ''
+);
+
+CREATE VIEW V_khadamat_list_child AS
+  SELECT c.*, k.kodeng
+  FROM T_khadamat_list_child c
+  LEFT JOIN T_khadamat k ON k.id_khadamat = c.id_khedmat;
+
+CREATE VIEW V_sum_mab_khadamat_list_child AS
+  SELECT id_list_khadamat, SUM(tedad) AS tedad, SUM(mab_kol) AS mab_kol
+  FROM T_khadamat_list_child
+  GROUP BY id_list_khadamat;

@@ -25,6 +25,7 @@ namespace teltazo
         private TextBoxX textBoxX2;
         private ButtonX buttonX1;
         private ButtonX buttonX2;
+        private ButtonX buttonX7;
         private ButtonX buttonX6;
         private ButtonX buttonX5;
         private ButtonX buttonX4;
@@ -85,6 +86,11 @@ namespace teltazo
             new masjed.khadamat_all().Show();
         }
 
+        private void buttonX7_Click(object sender, EventArgs e)
+        {
+            new masjed.list_khadamat.list_all_khadamat().Show();
+        }
+
         private void buttonX2_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -111,6 +117,7 @@ namespace teltazo
             this.textBoxX2 = new TextBoxX();
             this.buttonX1 = new ButtonX();
             this.buttonX2 = new ButtonX();
+            this.buttonX7 = new ButtonX();
             this.buttonX6 = new ButtonX();
             this.buttonX5 = new ButtonX();
             this.buttonX4 = new ButtonX();
@@ -232,6 +239,7 @@ namespace teltazo
             this.panelEx3.CanvasColor = SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx3.Controls.Add(this.labelX3);
+            this.panelEx3.Controls.Add(this.buttonX7);
             this.panelEx3.Controls.Add(this.buttonX6);
             this.panelEx3.Controls.Add(this.buttonX5);
             this.panelEx3.Controls.Add(this.buttonX4);
@@ -311,6 +319,18 @@ namespace teltazo
             this.buttonX6.TabIndex = 3;
             this.buttonX6.Text = "خدمات";
             this.buttonX6.Click += new EventHandler(this.buttonX6_Click);
+            // 
+            // buttonX7
+            // 
+            this.buttonX7.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX7.Location = new Point(100, 247);
+            this.buttonX7.Name = "buttonX7";
+            this.buttonX7.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX7.Size = new Size(300, 40);
+            this.buttonX7.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX7.TabIndex = 4;
+            this.buttonX7.Text = "لیست خدمات";
+            this.buttonX7.Click += new EventHandler(this.buttonX7_Click);
             // 
             // buttonX2
             // 
