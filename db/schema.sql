@@ -224,3 +224,47 @@ CREATE VIEW V_sum_mab_khadamat_list_child AS
   SELECT id_list_khadamat, SUM(tedad) AS tedad, SUM(mab_kol) AS mab_kol
   FROM T_khadamat_list_child
   GROUP BY id_list_khadamat;
+
+-- Iftar groups and their deliveries. tarekh is the Persian date, tarekh_n the same date as a
+-- number (yyyymmdd), which orders the days.
+CREATE TABLE T_grop_eftari (
+  id_grop_eftari INT AUTO_INCREMENT PRIMARY KEY,
+  name_grop_eftari NVARCHAR(200) NOT NULL,
+  type_of INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE T_toze_eftari (
+  eftari_id INT AUTO_INCREMENT PRIMARY KEY,
+  no_darkhast INT NOT NULL DEFAULT 0,
+  shomareh_nameh NVARCHAR(50) NOT NULL DEFAULT '',
+  trarekh_nameh NVARCHAR(10) NOT NULL DEFAULT '',
+  taeydkonandeh INT NOT NULL DEFAULT 0,
+  mahal_tozeh NVARCHAR(200) NOT NULL DEFAULT '',
+  rabet_tozeh NVARCHAR(100) NOT NULL DEFAULT '',
+  tel_rabet_tozeh NVARCHAR(50) NOT NULL DEFAULT '',
+  tedad_eftari INT NOT NULL,
+  id_grop_eftari INT NOT NULL,
+  tozehat NVARCHAR(400) NOT NULL DEFAULT '',
+  tarekh NVARCHAR(10) NOT NULL,
+  tarekh_n INT NOT NULL
+);
+
+CREATE VIEW V_amar_etekaf AS
+  SELECT g.id_grop_eftari, g.name_grop_eftari, COALESCE(SUM(t.tedad_eftari), 0) AS tedad, COUNT(t.eftari_id) AS vadeh
+  FROM T_grop_eftari g
+  LEFT JOIN T_toze_eftari t ON t.id_grop_eftari = g.id_grop_eftari
+  GROUP BY g.id_grop_eftari, g.name_grop_eftari;
+
+CREATE VIEW V_sum_kol_eftari AS
+  SELECT COALESCE(SUM(tedad_eftari), 0) AS tedad FROM T_toze_eftari;
+
+CREATE VIEW V_amar_grup_etekaf AS
+  SELECT id_grop_eftari, tarekh, tarekh_n, SUM(tedad_eftari) AS tedad
+  FROM T_toze_eftari
+  GROUP BY id_grop_eftari, tarekh, tarekh_n;
+
+CREATE VIEW V_sum_etekaf_group AS
+  SELECT g.id_grop_eftari, g.name_grop_eftari, COALESCE(SUM(t.tedad_eftari), 0) AS tedad
+  FROM T_grop_eftari g
+  LEFT JOIN T_toze_eftari t ON t.id_grop_eftari = g.id_grop_eftari
+  GROUP BY g.id_grop_eftari, g.name_grop_eftari;

@@ -25,6 +25,7 @@ namespace teltazo
         private TextBoxX textBoxX2;
         private ButtonX buttonX1;
         private ButtonX buttonX2;
+        private ButtonX buttonX8;
         private ButtonX buttonX7;
         private ButtonX buttonX6;
         private ButtonX buttonX5;
@@ -91,6 +92,11 @@ namespace teltazo
             new masjed.list_khadamat.list_all_khadamat().Show();
         }
 
+        private void buttonX8_Click(object sender, EventArgs e)
+        {
+            new eftari.amat_eftari().Show();
+        }
+
         private void buttonX2_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -117,6 +123,7 @@ namespace teltazo
             this.textBoxX2 = new TextBoxX();
             this.buttonX1 = new ButtonX();
             this.buttonX2 = new ButtonX();
+            this.buttonX8 = new ButtonX();
             this.buttonX7 = new ButtonX();
             this.buttonX6 = new ButtonX();
             this.buttonX5 = new ButtonX();
@@ -239,6 +246,7 @@ namespace teltazo
             this.panelEx3.CanvasColor = SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx3.Controls.Add(this.labelX3);
+            this.panelEx3.Controls.Add(this.buttonX8);
             this.panelEx3.Controls.Add(this.buttonX7);
             this.panelEx3.Controls.Add(this.buttonX6);
             this.panelEx3.Controls.Add(this.buttonX5);
@@ -331,6 +339,18 @@ namespace teltazo
             this.buttonX7.TabIndex = 4;
             this.buttonX7.Text = "لیست خدمات";
             this.buttonX7.Click += new EventHandler(this.buttonX7_Click);
+            // 
+            // buttonX8
+            // 
+            this.buttonX8.ColorTable = eButtonColor.BlueOrb;
+            this.buttonX8.Location = new Point(100, 295);
+            this.buttonX8.Name = "buttonX8";
+            this.buttonX8.Shape = new RoundRectangleShapeDescriptor(10);
+            this.buttonX8.Size = new Size(300, 40);
+            this.buttonX8.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.buttonX8.TabIndex = 5;
+            this.buttonX8.Text = "آمار افطاری";
+            this.buttonX8.Click += new EventHandler(this.buttonX8_Click);
             // 
             // buttonX2
             // 

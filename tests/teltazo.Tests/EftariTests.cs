@@ -1,0 +1,43 @@
+using System.Linq;
+using System.Windows.Forms;
+using teltazo.eftari;
+using Xunit;
+
+namespace teltazo.Tests
+{
+    public class EftariTests
+    {
+        [Fact]
+        public void Group_totals_grand_total_and_a_groups_days()
+        {
+            var eftari = new Class_eftari();
+            int total = System.Convert.ToInt32(eftari.V_sum_kol_eftari().Tables[0].Rows[0]["tedad"]);
+            int a = eftari.Insert_T_grop_eftari("گروه شهدا", 1), b = eftari.Insert_T_grop_eftari("گروه بسیج", 1);
+            eftari.Insert_T_toze_eftari(1, "", "", 0, "مسجد جامع", "", "", 120, a, "", "1405/01/02", 14050102);
+            eftari.Insert_T_toze_eftari(2, "", "", 0, "مسجد جامع", "", "", 80, a, "", "1405/01/01", 14050101);
+            eftari.Insert_T_toze_eftari(3, "", "", 0, "مسجد نور", "", "", 30, a, "", "1405/01/02", 14050102);
+            eftari.Insert_T_toze_eftari(4, "", "", 0, "مسجد نور", "", "", 50, b, "", "1405/01/01", 14050101);
+
+            Form2 form2 = Ui.Login();
+            var stats = Ui.Open<amat_eftari>(form2, "buttonX8");
+            int row = Ui.Column(stats, "name_grop_eftari").IndexOf("گروه شهدا");
+            Assert.Equal("230", Ui.Column(stats, "tedad")[row]);
+            Assert.Equal("3", Ui.Column(stats, "vadeh")[row]);
+            Assert.Equal("50", Ui.Column(stats, "tedad")[Ui.Column(stats, "name_grop_eftari").IndexOf("گروه بسیج")]);
+            Assert.Equal((total + 280).ToString(), Ui.C(stats, "labelX2").Text);
+
+            var grid = Ui.Grid(stats);
+            grid.CurrentCell = grid.Rows[row].Cells["name_grop_eftari"];
+            Ui.Modal(() => typeof(amat_eftari).GetMethod("dataGridViewX1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(stats, new object[] { grid, new DataGridViewCellEventArgs(1, row) }), d =>
+            {
+                Assert.Equal("گروه شهدا", Ui.C(d, "labelX1").Text);
+                Assert.Equal(new[] { "1405/01/01", "1405/01/02" }, Ui.Column(d, "tarekh"));
+                Assert.Equal(new[] { "80", "150" }, Ui.Column(d, "tedad"));
+                Assert.Equal("230", Ui.C(d, "labelX2").Text);
+            });
+            stats.Close();
+            form2.Close();
+        }
+    }
+}
