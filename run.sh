@@ -6,10 +6,11 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 root=$PWD
-state=${TELTAZO_STATE:-/tmp/teltazo-run}
-sock=$state/mysql.sock
 mode=${1:-start}
+state=${TELTAZO_STATE:-/tmp/teltazo-$mode}
+sock=$state/mysql.sock
 mkdir -p "$state"
+export FONTCONFIG_FILE=$root/fonts.conf
 
 dotnet build stubs/SqlServer -c Release -v q -nologo || exit 1
 if [ "$mode" = test ]; then

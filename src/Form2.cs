@@ -145,7 +145,7 @@ namespace teltazo
             this.panelEx1.Dock = DockStyle.Fill;
             this.panelEx1.Location = new Point(0, 0);
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new Size(600, 460);
+            this.panelEx1.Size = new Size(600, 500);
             this.panelEx1.Style.Alignment = StringAlignment.Center;
             this.panelEx1.Style.BackColor1.Color = Color.FromArgb(128, 128, 255);
             this.panelEx1.Style.BackColor2.Color = Color.FromArgb(128, 128, 255);
@@ -255,7 +255,7 @@ namespace teltazo
             this.panelEx3.DisabledBackColor = Color.Empty;
             this.panelEx3.Location = new Point(50, 20);
             this.panelEx3.Name = "panelEx3";
-            this.panelEx3.Size = new Size(500, 360);
+            this.panelEx3.Size = new Size(500, 400);
             this.panelEx3.Style.Alignment = StringAlignment.Center;
             this.panelEx3.Style.BackColor1.Color = Color.FromArgb(192, 255, 255);
             this.panelEx3.Style.BackColor2.Color = Color.FromArgb(255, 255, 128);
@@ -286,7 +286,7 @@ namespace teltazo
             this.buttonX3.Location = new Point(100, 55);
             this.buttonX3.Name = "buttonX3";
             this.buttonX3.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX3.Size = new Size(300, 40);
+            this.buttonX3.Size = new Size(300, 46);
             this.buttonX3.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX3.TabIndex = 0;
             this.buttonX3.Text = "واحدهای سازمانی";
@@ -295,10 +295,10 @@ namespace teltazo
             // buttonX4
             // 
             this.buttonX4.ColorTable = eButtonColor.BlueOrb;
-            this.buttonX4.Location = new Point(100, 103);
+            this.buttonX4.Location = new Point(100, 107);
             this.buttonX4.Name = "buttonX4";
             this.buttonX4.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX4.Size = new Size(300, 40);
+            this.buttonX4.Size = new Size(300, 46);
             this.buttonX4.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX4.TabIndex = 1;
             this.buttonX4.Text = "تشکل‌ها";
@@ -307,10 +307,10 @@ namespace teltazo
             // buttonX5
             // 
             this.buttonX5.ColorTable = eButtonColor.BlueOrb;
-            this.buttonX5.Location = new Point(100, 151);
+            this.buttonX5.Location = new Point(100, 159);
             this.buttonX5.Name = "buttonX5";
             this.buttonX5.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX5.Size = new Size(300, 40);
+            this.buttonX5.Size = new Size(300, 46);
             this.buttonX5.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX5.TabIndex = 2;
             this.buttonX5.Text = "مساجد";
@@ -319,10 +319,10 @@ namespace teltazo
             // buttonX6
             // 
             this.buttonX6.ColorTable = eButtonColor.BlueOrb;
-            this.buttonX6.Location = new Point(100, 199);
+            this.buttonX6.Location = new Point(100, 211);
             this.buttonX6.Name = "buttonX6";
             this.buttonX6.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX6.Size = new Size(300, 40);
+            this.buttonX6.Size = new Size(300, 46);
             this.buttonX6.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX6.TabIndex = 3;
             this.buttonX6.Text = "خدمات";
@@ -331,10 +331,10 @@ namespace teltazo
             // buttonX7
             // 
             this.buttonX7.ColorTable = eButtonColor.BlueOrb;
-            this.buttonX7.Location = new Point(100, 247);
+            this.buttonX7.Location = new Point(100, 263);
             this.buttonX7.Name = "buttonX7";
             this.buttonX7.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX7.Size = new Size(300, 40);
+            this.buttonX7.Size = new Size(300, 46);
             this.buttonX7.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX7.TabIndex = 4;
             this.buttonX7.Text = "لیست خدمات";
@@ -343,10 +343,10 @@ namespace teltazo
             // buttonX8
             // 
             this.buttonX8.ColorTable = eButtonColor.BlueOrb;
-            this.buttonX8.Location = new Point(100, 295);
+            this.buttonX8.Location = new Point(100, 315);
             this.buttonX8.Name = "buttonX8";
             this.buttonX8.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX8.Size = new Size(300, 40);
+            this.buttonX8.Size = new Size(300, 46);
             this.buttonX8.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX8.TabIndex = 5;
             this.buttonX8.Text = "آمار افطاری";
@@ -355,7 +355,7 @@ namespace teltazo
             // buttonX2
             // 
             this.buttonX2.ColorTable = eButtonColor.OrangeWithBackground;
-            this.buttonX2.Location = new Point(50, 395);
+            this.buttonX2.Location = new Point(50, 435);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Shape = new RoundRectangleShapeDescriptor(10);
             this.buttonX2.Size = new Size(101, 44);
@@ -369,7 +369,7 @@ namespace teltazo
             this.AcceptButton = this.buttonX1;
             this.AutoScaleDimensions = new SizeF(15F, 30F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(600, 460);
+            this.ClientSize = new Size(600, 500);
             this.Controls.Add(this.panelEx1);
             this.Font = new Font("B Titr", 10.2F, FontStyle.Bold);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;

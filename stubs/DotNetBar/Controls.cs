@@ -69,6 +69,19 @@ namespace DevComponents.DotNetBar
         public eButtonColor ColorTable { get; set; }
         public RoundRectangleShapeDescriptor Shape { get; set; }
         public eDotNetBarStyle Style { get; set; }
+
+        /// <summary>
+        /// Draws its caption itself, centred, also where the scaled-down button is lower than
+        /// the font, and in the colour of its colour table rather than ForeColor, which some
+        /// forms set to Transparent.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip })
+            using (var brush = new SolidBrush(Enabled ? SystemColors.ControlText : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(0, 0, Width, Height), format);
+        }
     }
 
     public class LabelX : Label
@@ -103,6 +116,23 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool SelectAllSignVisible { get; set; }
+
+        // The forms write each row's number into its cell while that cell is being formatted.
+        // Windows Forms on Mono repaints a cell for every write, even of the value it already
+        // holds, which formats it again, and so on without end; here such a write is dropped.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewTextBoxColumn) e.Column.CellTemplate = new SameValueCell();
+            base.OnColumnAdded(e);
+        }
+
+        private class SameValueCell : DataGridViewTextBoxCell
+        {
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return !Equals(GetValue(rowIndex), value) && base.SetValue(rowIndex, value);
+            }
+        }
         public void BeginInit() { ((System.ComponentModel.ISupportInitialize)this).BeginInit(); }
         public void EndInit() { ((System.ComponentModel.ISupportInitialize)this).EndInit(); }
     }

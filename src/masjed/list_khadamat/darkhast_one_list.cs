@@ -525,6 +525,7 @@ namespace teltazo.masjed.list_khadamat
             // 
             this.dataGridViewX1.AllowUserToAddRows = false;
             this.dataGridViewX1.AllowUserToResizeRows = false;
+            this.dataGridViewX1.AutoGenerateColumns = false;
             this.dataGridViewX1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewX1.BackgroundColor = Color.White;
             this.dataGridViewX1.ColumnHeadersHeight = 35;
