@@ -11,10 +11,8 @@ namespace FastReport
 {
     public class Report
     {
-        public string FileName { get; private set; }
-        public string ReportName { get; private set; }
-        public List<DataTable> Tables { get; } = new List<DataTable>();
-        public Form Window { get; private set; }
+        private string ReportName;
+        private readonly List<DataTable> Tables = new List<DataTable>();
 
         public void Load(string path)
         {
@@ -22,7 +20,6 @@ namespace FastReport
             if (!File.Exists(path)) throw new FileNotFoundException("Report template not found", path);
             var xml = new XmlDocument();
             xml.Load(path);
-            FileName = path;
             ReportName = xml.DocumentElement.GetAttribute("ReportName");
             if (ReportName == "") ReportName = Path.GetFileNameWithoutExtension(path);
         }
@@ -39,12 +36,12 @@ namespace FastReport
 
         public void Show()
         {
-            Window = new Form { Text = ReportName, RightToLeft = RightToLeft.Yes, Width = 900, Height = 600 };
+            var window = new Form { Text = ReportName, RightToLeft = RightToLeft.Yes, Width = 900, Height = 600 };
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoScroll = true };
             foreach (DataTable table in Tables)
                 panel.Controls.Add(new DataGridView { DataSource = table, Width = 860, Height = 500, ReadOnly = true });
-            Window.Controls.Add(panel);
-            Window.Show();
+            window.Controls.Add(panel);
+            window.Show();
         }
 
         public void Design()
