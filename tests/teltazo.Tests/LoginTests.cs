@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using Xunit;
 
@@ -53,6 +54,11 @@ namespace teltazo.Tests
             Assert.Single(ds.Tables[0].Rows);
             Assert.Equal(1, ds.Tables[0].Rows[0]["id_markz"]);
             Assert.Equal("همه مناطق", ds.Tables[0].Rows[0]["neme"]);
+
+            // A result larger than one TDS packet comes back whole.
+            DataTable big = new DBHandler().GetData("SELECT REPEAT('ب', 3000) AS x FROM T_public", "T_public").Tables[0];
+            Assert.True(big.Rows.Count > 20);
+            Assert.All(big.Rows.Cast<DataRow>(), r => Assert.Equal(new string('ب', 3000), r["x"]));
         }
 
         [Fact]
