@@ -24,7 +24,6 @@ stop() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; wait 2>/dev/null
 trap stop EXIT
 
 # MariaDB, reached by the stand-in through its socket alone.
-fresh=no
 if [ ! -d "$state/db/mysql" ]; then
   mariadb-install-db --no-defaults --datadir="$state/db" --user="$(id -un)" --auth-root-authentication-method=socket >"$state/install.log" 2>&1 || { cat "$state/install.log"; exit 1; }
 fi
