@@ -26,10 +26,7 @@ namespace teltazo.Tests
             Assert.Equal("50", Ui.Column(stats, "tedad")[Ui.Column(stats, "name_grop_eftari").IndexOf("گروه بسیج")]);
             Assert.Equal((total + 280).ToString(), Ui.C(stats, "labelX2").Text);
 
-            var grid = Ui.Grid(stats);
-            grid.CurrentCell = grid.Rows[row].Cells["name_grop_eftari"];
-            Ui.Modal(() => typeof(amat_eftari).GetMethod("dataGridViewX1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(stats, new object[] { grid, new DataGridViewCellEventArgs(1, row) }), d =>
+            Ui.Row(stats, row, d =>
             {
                 Assert.Equal("گروه شهدا", Ui.C(d, "labelX1").Text);
                 Assert.Equal(new[] { "1405/01/01", "1405/01/02" }, Ui.Column(d, "tarekh"));

@@ -24,11 +24,7 @@ namespace teltazo.Tests
 
         static void OpenRow(khadamat_all list, string name, Action<Form> onDialog)
         {
-            var grid = Ui.Grid(list);
-            int row = Ui.Column(list, "name").IndexOf(name);
-            grid.CurrentCell = grid.Rows[row].Cells["name"];
-            Ui.Modal(() => typeof(khadamat_all).GetMethod("dataGridViewX1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(list, new object[] { grid, new DataGridViewCellEventArgs(3, row) }), onDialog);
+            Ui.Row(list, Ui.Column(list, "name").IndexOf(name), onDialog);
         }
 
         [Fact]

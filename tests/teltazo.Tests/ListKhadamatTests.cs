@@ -13,13 +13,6 @@ namespace teltazo.Tests
             return new masjed.DB_masjed().Insert_khadamat("L-" + name, name, 1, 1, 1, "متر", "1", "9", 1, "", 2);
         }
 
-        static void Invoke(Form form, string handler, int row)
-        {
-            var grid = Ui.Grid(form);
-            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible && c.ColumnIndex > 0);
-            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(2, row) });
-        }
 
         [Fact]
         public void A_list_is_added_then_renamed_by_a_second_save()
@@ -50,7 +43,7 @@ namespace teltazo.Tests
             Ui.C(lists, "textBoxX10").Text = "لیست تابستان";
             Ui.Click(lists, "buttonX1");
             int row = Ui.Column(lists, "name_list_khadamat").IndexOf("لیست تابستان");
-            Ui.Modal(() => Invoke(lists, "dataGridViewX1_CellDoubleClick", row), d =>
+            Ui.Row(lists, row, d =>
             {
                 Assert.Equal("لیست تابستان", Ui.C(d, "labelX2").Text);
                 Assert.Equal(pablic_moteghayer.Get_tarekh_samsi(), Ui.C(d, "textBoxX3").Text);
@@ -68,17 +61,17 @@ namespace teltazo.Tests
                 Assert.Equal(new[] { "موکت", "رنگ" }, Ui.Column(d, "name_khadamat"));
                 Assert.Equal(new[] { "L-موکت", "L-رنگ" }, Ui.Column(d, "kodeng"));
 
-                Invoke(d, "dataGridViewX1_CellClick", 0);
+                Ui.Row(d, 0);
                 Assert.Equal("3", Ui.C(d, "textBoxX1").Text);
                 save(carpet, "4", "250000");
                 Assert.Equal("1200000", Ui.C(d, "labelX3").Text);
                 Assert.Equal(2, Ui.Grid(d).Rows.Count);
 
-                Invoke(d, "dataGridViewX1_CellClick", 1);
+                Ui.Row(d, 1);
                 Ui.Click(d, "buttonX4");
                 Assert.Equal("1000000", Ui.C(d, "labelX3").Text);
                 Assert.Equal(new[] { "موکت" }, Ui.Column(d, "name_khadamat"));
-            });
+            }, "dataGridViewX1_CellDoubleClick");
             lists.Close();
             form2.Close();
         }
@@ -92,7 +85,7 @@ namespace teltazo.Tests
             Ui.C(lists, "textBoxX10").Text = "لیست پاییز";
             Ui.Click(lists, "buttonX1");
             int row = Ui.Column(lists, "name_list_khadamat").IndexOf("لیست پاییز");
-            Ui.Modal(() => Invoke(lists, "dataGridViewX1_CellDoubleClick", row), d =>
+            Ui.Row(lists, row, d =>
             {
                 Ui.C(d, "textBoxX1").Text = "2";
                 Ui.C(d, "textBoxX2").Text = "1000";
@@ -105,7 +98,7 @@ namespace teltazo.Tests
                 Assert.Contains(Ui.Click(d, "buttonX1"), m => m.Contains("مبلغ"));
                 Assert.Empty(Ui.Column(d, "name_khadamat"));
                 Assert.Equal("0", Ui.C(d, "labelX3").Text);
-            });
+            }, "dataGridViewX1_CellDoubleClick");
             lists.Close();
             form2.Close();
         }

@@ -17,13 +17,6 @@ namespace teltazo.Tests
             return Ui.Click(d, "buttonX1");
         }
 
-        static void ClickRow(Form form, int row, System.Action<Form> onDialog)
-        {
-            var grid = Ui.Grid(form);
-            grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.Index > 0).Index];
-            Ui.Modal(() => form.GetType().GetMethod("dataGridViewX1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(1, row) }), onDialog);
-        }
 
         [Fact]
         public void Mosques_are_added_edited_filtered_and_printed()
@@ -41,7 +34,7 @@ namespace teltazo.Tests
             Assert.Equal("مسئول حامی", Ui.Column(list, "masol")[1]);
             Assert.Equal("منطقه یک", Ui.Column(list, "neme")[1]);
 
-            ClickRow(list, 1, d =>
+            Ui.Row(list, 1, d =>
             {
                 Assert.Equal("مسجد جامع", Ui.C(d, "textBoxX1").Text);
                 Assert.Equal("2", Ui.C(d, "textBoxX7").Text);
@@ -97,7 +90,7 @@ namespace teltazo.Tests
                 });
                 Assert.Equal(new[] { "کانون قرآنی" }, Ui.Column(d, "name_tashalol_masjed"));
                 Assert.Equal(new[] { "دارای مجوز" }, Ui.Column(d, "name_mojavez"));
-                ClickRow(d, 0, t =>
+                Ui.Row(d, 0, t =>
                 {
                     Assert.Equal("کانون قرآنی", Ui.C(t, "textBoxX12").Text);
                     Ui.C(t, "textBoxX12").Text = "کانون قرآنی امام";

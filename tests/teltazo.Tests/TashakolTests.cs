@@ -31,10 +31,7 @@ namespace teltazo.Tests
             Assert.Equal("منطقه یک", Ui.Column(list, "mantaghe_sh")[0]);
 
             // A row click opens the record; editing it changes the list.
-            var grid = Ui.Grid(list);
-            grid.CurrentCell = grid.Rows[1].Cells["name_tashakol"];
-            Ui.Modal(() => typeof(t_all).GetMethod("dataGridViewX1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(list, new object[] { grid, new DataGridViewCellEventArgs(4, 1) }), d =>
+            Ui.Row(list, 1, d =>
             {
                 Assert.Equal("انجمن الف", Ui.C(d, "textBoxX1").Text);
                 Ui.C(d, "textBoxX1").Text = "انجمن الف ۲";

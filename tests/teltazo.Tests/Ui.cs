@@ -98,6 +98,18 @@ namespace teltazo.Tests
             return screen;
         }
 
+        /// <summary>
+        /// Selects a row of the form's grid and runs the form's own handler for a click (or a
+        /// double click) on it, with the dialogs it opens handled as in Modal.
+        /// </summary>
+        public static List<string> Row(Form form, int row, Action<Form> onDialog = null, string handler = "dataGridViewX1_CellClick")
+        {
+            DataGridView grid = Grid(form);
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible && c.ColumnIndex > 0);
+            return Modal(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) }), onDialog);
+        }
+
         public static DataGridView Grid(object form, string name = "dataGridViewX1")
         {
             return Get<DataGridView>(form, name);
