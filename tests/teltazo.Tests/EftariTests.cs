@@ -10,6 +10,7 @@ namespace teltazo.Tests
         [Fact]
         public void Group_totals_grand_total_and_a_groups_days()
         {
+            Form2 form2 = Ui.Login();
             var eftari = new Class_eftari();
             int total = System.Convert.ToInt32(eftari.V_sum_kol_eftari().Tables[0].Rows[0]["tedad"]);
             int a = eftari.Insert_T_grop_eftari("گروه شهدا", 1), b = eftari.Insert_T_grop_eftari("گروه بسیج", 1);
@@ -18,7 +19,6 @@ namespace teltazo.Tests
             eftari.Insert_T_toze_eftari(3, "", "", 0, "مسجد نور", "", "", 30, a, "", "1405/01/02", 14050102);
             eftari.Insert_T_toze_eftari(4, "", "", 0, "مسجد نور", "", "", 50, b, "", "1405/01/01", 14050101);
 
-            Form2 form2 = Ui.Login();
             var stats = Ui.Open<amat_eftari>(form2, "buttonX8");
             int row = Ui.Column(stats, "name_grop_eftari").IndexOf("گروه شهدا");
             Assert.Equal("230", Ui.Column(stats, "tedad")[row]);

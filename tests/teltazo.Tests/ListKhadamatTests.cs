@@ -37,8 +37,8 @@ namespace teltazo.Tests
         [Fact]
         public void Items_of_a_list_give_the_total_and_follow_edits_and_deletes()
         {
-            int carpet = Khedmat("موکت"), paint = Khedmat("رنگ");
             Form2 form2 = Ui.Login();
+            int carpet = Khedmat("موکت"), paint = Khedmat("رنگ");
             var lists = Ui.Open<list_all_khadamat>(form2, "buttonX7");
             Ui.C(lists, "textBoxX10").Text = "لیست تابستان";
             Ui.Click(lists, "buttonX1");
@@ -79,8 +79,8 @@ namespace teltazo.Tests
         [Fact]
         public void An_item_needs_a_service_and_a_numeric_quantity_and_price()
         {
-            Khedmat("آسفالت");
             Form2 form2 = Ui.Login();
+            Khedmat("آسفالت");
             var lists = Ui.Open<list_all_khadamat>(form2, "buttonX7");
             Ui.C(lists, "textBoxX10").Text = "لیست پاییز";
             Ui.Click(lists, "buttonX1");

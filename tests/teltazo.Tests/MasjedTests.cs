@@ -21,8 +21,8 @@ namespace teltazo.Tests
         [Fact]
         public void Mosques_are_added_edited_filtered_and_printed()
         {
-            new folder_vahed.DB_lines_tashakol().Insert_tashakol("هیئت حامی", 1, "7701", "مسئول حامی", "", "0912", "", 3, "");
             Form2 form2 = Ui.Login();
+            new folder_vahed.DB_lines_tashakol().Insert_tashakol("هیئت حامی", 1, "7701", "مسئول حامی", "", "0912", "", 3, "");
             var list = Ui.Open<masjed_all>(form2, "buttonX5");
             Ui.Click(list, "buttonX3", d =>
             {
