@@ -87,6 +87,23 @@ namespace DevComponents.DotNetBar
     public class LabelX : Label
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+
+        /// <summary>
+        /// Mono's Label draws no text at all where the label, scaled down with its form, is lower
+        /// than its font; such a label draws its text itself, unclipped, centred on its height.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (ClientSize.Height >= Font.Height) { base.OnPaint(e); return; }
+            string align = TextAlign.ToString();
+            using (var format = new StringFormat { LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip })
+            using (var brush = new SolidBrush(ForeColor))
+            {
+                format.Alignment = align.EndsWith("Left") ? StringAlignment.Near : align.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Center;
+                if (RightToLeft == RightToLeft.Yes) format.FormatFlags |= StringFormatFlags.DirectionRightToLeft;
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(0, 0, Width, Height), format);
+            }
+        }
     }
 }
 
