@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using FastReport;
 
 namespace teltazo.eftari
 {
@@ -91,7 +92,19 @@ namespace teltazo.eftari
 
         private void buttonX4_Click(object sender, EventArgs e)
         {
-
+            // Prints the rows the grid lists, registered as "ds"; t_report 1 opens the designer,
+            // 2 the preview, as masjed_all prints.
+            Report report = new Report();
+            report.Load(Application.StartupPath + @"\report\amar_eftari.frx");
+            report.RegisterData(class_eftari.V_amar_etekaf().Tables[0], "ds");
+            if (pablic_moteghayer.t_report == 1)
+            {
+                report.Design();
+            }
+            if (pablic_moteghayer.t_report == 2)
+            {
+                report.Show();
+            }
         }
 
         protected override void Dispose(bool disposing)
