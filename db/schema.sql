@@ -64,7 +64,8 @@ CREATE TABLE T_tashakol (
 );
 
 CREATE VIEW V_tashakol AS
-  SELECT t.*, p.name_public, m.neme AS mantaghe_sh, m.id_markz
+  SELECT t.id_tasakol, t.name_tashakol, t.no_tashakol, t.kod_hamyar, t.masol, t.kod_meli_masol, t.tel_masol,
+    t.kod_mojavez, t.mantagh_shahrdari, t.adress, p.name_public, m.neme AS mantaghe_sh, m.id_markz
   FROM T_tashakol t
   LEFT JOIN T_public p ON p.id_gruop_public = 10 AND p.id_chid_public = t.no_tashakol
   LEFT JOIN T_markaz_hazeneh m ON m.id_markz = t.mantagh_shahrdari;
@@ -94,7 +95,7 @@ CREATE TABLE T_masjed (
 
 CREATE VIEW V_masjed_all AS
   SELECT m.id_masjed, m.name_masjed, m.mantaghe, z.neme, m.v_tarh_masjed, p.name_public, p.id_gruop_public,
-    m.kod_hami, m.adres, m.tel,
+    m.kod_hami, m.adres,
     (SELECT t.masol FROM T_tashakol t WHERE m.kod_hami <> 0 AND t.kod_hamyar = CAST(m.kod_hami AS CHAR) ORDER BY t.id_tasakol DESC LIMIT 1) AS masol,
     (SELECT t.tel_masol FROM T_tashakol t WHERE m.kod_hami <> 0 AND t.kod_hamyar = CAST(m.kod_hami AS CHAR) ORDER BY t.id_tasakol DESC LIMIT 1) AS tel_masol
   FROM T_masjed m

@@ -32,6 +32,7 @@ namespace teltazo.Tests
             });
             Assert.Equal(new[] { "مسجد نور", "مسجد جامع" }, Ui.Column(list, "name_masjed").Take(2));
             Assert.Equal("مسئول حامی", Ui.Column(list, "masol")[1]);
+            Ui.OwnColumnsOnly(list);
             Assert.Equal("منطقه یک", Ui.Column(list, "neme")[1]);
 
             Ui.Row(list, 1, d =>

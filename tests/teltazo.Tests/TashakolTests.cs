@@ -27,6 +27,7 @@ namespace teltazo.Tests
             Ui.Click(list, "buttonX1", d => Save(d, "انجمن الف", 1, "رضا", "1110"));
             Ui.Click(list, "buttonX1", d => Save(d, "کانون ب", 2, "علی", "2220"));
             var names = Ui.Column(list, "name_tashakol");
+            Ui.OwnColumnsOnly(list);
             Assert.Equal(new[] { "کانون ب", "انجمن الف" }, names.Take(2));
             Assert.Equal("منطقه یک", Ui.Column(list, "mantaghe_sh")[0]);
 
@@ -77,6 +78,7 @@ namespace teltazo.Tests
                 Save(d, "واحد فنی", -1, "حسن", "3330");
             });
             Assert.Equal("واحد فنی", Ui.Column(units, "name_tashakol")[0]);
+            Ui.OwnColumnsOnly(units);
             Ui.C(units, "textBoxX2").Text = "فنی";
             Assert.Equal(new[] { "واحد فنی" }, Ui.Column(units, "name_tashakol"));
             var list = Ui.Open<t_all>(form2, "buttonX4");

@@ -115,6 +115,13 @@ namespace teltazo.Tests
             return Get<DataGridView>(form, name);
         }
 
+        /// <summary>Asserts that the form's grid shows only the columns that the form itself declares.</summary>
+        public static void OwnColumnsOnly(Form form)
+        {
+            var own = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(form)).OfType<DataGridViewColumn>().ToList();
+            Assert.Empty(Grid(form).Columns.Cast<DataGridViewColumn>().Where(c => !own.Contains(c)).Select(c => c.Name));
+        }
+
         public static List<string> Column(object form, string column, string grid = "dataGridViewX1")
         {
             return Grid(form, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
