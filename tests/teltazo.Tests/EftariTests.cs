@@ -47,9 +47,8 @@ namespace teltazo.Tests
             eftari.Insert_T_toze_eftari(5, "", "", 0, "مسجد نور", "", "", 40, a, "", "1405/01/03", 14050103);
             var stats = Ui.Open<amat_eftari>(form2, "buttonX8");
             Ui.Click(stats, "buttonX4");
-            Form report = Application.OpenForms.Cast<Form>().Last();
+            var printed = Ui.Printed(out Form report);
             Assert.Equal("آمار افطاری", report.Text);
-            var printed = ((System.Data.DataTable)report.Controls[0].Controls.OfType<DataGridView>().Single().DataSource).Rows.Cast<System.Data.DataRow>();
             Assert.Equal(Ui.Column(stats, "name_grop_eftari"), printed.Select(r => (string)r["name_grop_eftari"]));
             Assert.Contains(printed, r => (string)r["name_grop_eftari"] == "گروه امید" && System.Convert.ToInt32(r["tedad"]) == 40 && System.Convert.ToInt32(r["vadeh"]) == 1);
             Assert.Contains("گروه ایثار", Ui.Column(stats, "name_grop_eftari"));

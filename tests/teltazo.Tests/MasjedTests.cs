@@ -63,10 +63,9 @@ namespace teltazo.Tests
             Ui.C(list, "textBoxX4").Text = "";
             mantaghe.SelectedValue = 3;
             Ui.Click(list, "buttonX4");
-            Form report = Application.OpenForms.Cast<Form>().Last();
+            var printed = Ui.Printed(out Form report);
             Assert.Equal("فهرست مساجد", report.Text);
-            var printed = (System.Data.DataTable)report.Controls[0].Controls.OfType<DataGridView>().Single().DataSource;
-            Assert.Equal(Ui.Column(list, "name_masjed"), printed.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["name_masjed"]));
+            Assert.Equal(Ui.Column(list, "name_masjed"), printed.Select(r => (string)r["name_masjed"]));
             Assert.Contains("مسجد جامع شهر", Ui.Column(list, "name_masjed"));
             report.Close();
             list.Close();

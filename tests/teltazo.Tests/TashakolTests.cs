@@ -58,10 +58,9 @@ namespace teltazo.Tests
             Assert.All(Ui.Column(list, "no_tashakol"), v => Assert.Equal("2", v));
 
             Ui.Click(list, "buttonX3");
-            Form report = Application.OpenForms.Cast<Form>().Last();
+            var printed = Ui.Printed(out Form report);
             Assert.Equal("فهرست تشکل‌ها", report.Text);
-            var printed = (System.Data.DataTable)report.Controls[0].Controls.OfType<DataGridView>().Single().DataSource;
-            Assert.Equal(Ui.Column(list, "name_tashakol"), printed.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["name_tashakol"]));
+            Assert.Equal(Ui.Column(list, "name_tashakol"), printed.Select(r => (string)r["name_tashakol"]));
             report.Close();
             list.Close();
             form2.Close();

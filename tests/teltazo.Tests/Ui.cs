@@ -115,6 +115,14 @@ namespace teltazo.Tests
             return Get<DataGridView>(form, name);
         }
 
+        /// <summary>The report window opened last, and the rows that it lists.</summary>
+        public static List<System.Data.DataRow> Printed(out Form report)
+        {
+            report = Application.OpenForms.Cast<Form>().Last();
+            var rows = (System.Data.DataTable)report.Controls[0].Controls.OfType<DataGridView>().Single().DataSource;
+            return rows.Rows.Cast<System.Data.DataRow>().ToList();
+        }
+
         /// <summary>Asserts that the form's grid shows only the columns that the form itself declares.</summary>
         public static void OwnColumnsOnly(Form form)
         {
