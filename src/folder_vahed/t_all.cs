@@ -49,6 +49,9 @@ namespace teltazo.folder_vahed
         DB_lines_vahed db_vahed = new DB_lines_vahed();
         DB_lines_tashakol db_DB_lines_tashakol = new DB_lines_tashakol();
         DB_lines_mojavez db_DB_lines_mojavez = new DB_lines_mojavez();
+        // True while one filter clears the other boxes, so that their handlers do not reload the
+        // grid and clear the box being typed in.
+        bool khali_kardan = false;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -90,7 +93,9 @@ namespace teltazo.folder_vahed
                // unfiltered list, so clearing the code box shows every group. The name box is
                // cleared only when the code parsed.
                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_id(Convert.ToInt32(textBoxX1.Text)).Tables[0];
+               khali_kardan = true;
                textBoxX2.Text = "";
+               khali_kardan = false;
            }
            catch 
            {
@@ -111,9 +116,9 @@ namespace teltazo.folder_vahed
             try
             {
                 dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_name(textBoxX2.Text).Tables[0];
-                // Clearing the other boxes raises their TextChanged handlers when they held text,
-                // so the grid may be reloaded again before this method returns.
+                khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX4.Text = ""; textBoxX3.Text = "";
+                khali_kardan = false;
             }
             catch
             {
@@ -134,7 +139,9 @@ namespace teltazo.folder_vahed
             try
             {
                 dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_name_masol(textBoxX4.Text).Tables[0];
+                khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX2.Text = ""; textBoxX3.Text = "";
+                khali_kardan = false;
             }
             catch
             {
@@ -155,7 +162,9 @@ namespace teltazo.folder_vahed
             try
             {
                 dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_kodmeli_masol(textBoxX3.Text).Tables[0];
+                khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX2.Text = ""; textBoxX4.Text = "";
+                khali_kardan = false;
             }
             catch
             {
@@ -257,21 +266,25 @@ namespace teltazo.folder_vahed
 
         private void textBoxX1_TextChanged(object sender, EventArgs e)
         {
+            if (khali_kardan) return;
             get_all();
         }
 
         private void textBoxX2_TextChanged(object sender, EventArgs e)
         {
+            if (khali_kardan) return;
             get_all_name();
         }
 
         private void textBoxX4_TextChanged(object sender, EventArgs e)
         {
+            if (khali_kardan) return;
             get_all_name_masol();
         }
 
         private void textBoxX3_TextChanged(object sender, EventArgs e)
         {
+            if (khali_kardan) return;
             get_all_kodmeli_masol();
         }
         private void buttonX3_Click(object sender, EventArgs e)

@@ -40,17 +40,17 @@ namespace teltazo.Tests
             });
             Assert.Contains("انجمن الف ۲", Ui.Column(list, "name_tashakol"));
 
+            // Typing in one box clears the others and keeps what is typed, with the list filtered by it.
             string id = Ui.Column(list, "id_tasakol")[0];
+            Ui.C(list, "textBoxX2").Text = "انجمن الف";
             Ui.C(list, "textBoxX1").Text = id;
+            Assert.Equal(new[] { id, "" }, new[] { Ui.C(list, "textBoxX1").Text, Ui.C(list, "textBoxX2").Text });
             Assert.Equal(new[] { "کانون ب" }, Ui.Column(list, "name_tashakol"));
-            // Typing in one box clears the others, which reloads the full list first.
-            Ui.C(list, "textBoxX1").Text = "";
             Ui.C(list, "textBoxX2").Text = "انجمن الف";
             Assert.Equal(new[] { "انجمن الف ۲" }, Ui.Column(list, "name_tashakol"));
-            Ui.C(list, "textBoxX2").Text = "";
             Ui.C(list, "textBoxX4").Text = "علی";
+            Assert.Equal(new[] { "علی", "" }, new[] { Ui.C(list, "textBoxX4").Text, Ui.C(list, "textBoxX2").Text });
             Assert.Equal(new[] { "کانون ب" }, Ui.Column(list, "name_tashakol"));
-            Ui.C(list, "textBoxX4").Text = "";
             Ui.C(list, "textBoxX3").Text = "1110";
             Assert.Equal(new[] { "انجمن الف ۲" }, Ui.Column(list, "name_tashakol"));
             Ui.C(list, "textBoxX3").Text = "";
