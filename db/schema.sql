@@ -145,9 +145,9 @@ CREATE TABLE T_khadamat (
   nazer_ejraey INT NOT NULL DEFAULT 0
 );
 
--- Supervising bodies; the first row is the "choose" row.
+-- Supervising bodies; the "choose" row has id 0, as in T_public.
 CREATE TABLE T_nazer (
-  id_nazer INT AUTO_INCREMENT PRIMARY KEY,
+  id_nazer INT PRIMARY KEY,
   name_nazer NVARCHAR(100) NOT NULL
 );
 
@@ -180,9 +180,9 @@ CREATE TABLE T_khedmat_masjed (
 );
 
 INSERT INTO T_nazer (id_nazer, name_nazer) VALUES
-  (1, 'انتخاب کنید'),
-  (2, 'معاونت فرهنگی'),
-  (3, 'معاونت خدمات شهری');
+  (0, 'انتخاب کنید'),
+  (1, 'معاونت فرهنگی'),
+  (2, 'معاونت خدمات شهری');
 
 INSERT INTO T_public (id_gruop_public, id_chid_public, name_public) VALUES
   (4000, 0, 'انتخاب کنید'),

@@ -241,9 +241,7 @@ namespace teltazo.masjed
                 comboBoxEx4.Focus();
                 return ;
             }
-            // This checks the index, not the value like the lists above, so the first row returned
-            // by Get_nazer is always refused, whatever its id.
-            if (Convert.ToInt32(comboBoxEx5.SelectedIndex) == 0)
+            if (Convert.ToInt32(comboBoxEx5.SelectedValue.ToString()) == 0)
             {
                 MessageBox.Show("  ناظر اجرائی مشخص نیست ");
                 comboBoxEx5.Focus();

@@ -19,7 +19,7 @@ namespace teltazo.Tests
             Ui.C(d, "textBoxX2").Text = "1000";
             Ui.C(d, "textBoxX3").Text = "5000";
             Ui.Get<ComboBox>(d, "comboBoxEx4").SelectedValue = 1;
-            Ui.Get<ComboBox>(d, "comboBoxEx5").SelectedValue = 2;
+            Ui.Get<ComboBox>(d, "comboBoxEx5").SelectedValue = 1;
         }
 
         static void OpenRow(khadamat_all list, string name, Action<Form> onDialog)
@@ -76,7 +76,7 @@ namespace teltazo.Tests
                 { d => Ui.C(d, "textBoxX2").Text = "", "حداقل" },
                 { d => Ui.C(d, "textBoxX3").Text = "", "حداکثر" },
                 { d => Ui.Get<ComboBox>(d, "comboBoxEx4").SelectedValue = 0, "وضعیت" },
-                { d => Ui.Get<ComboBox>(d, "comboBoxEx5").SelectedIndex = 0, "ناظر" },
+                { d => Ui.Get<ComboBox>(d, "comboBoxEx5").SelectedValue = 0, "ناظر" },
             };
             Form2 form2 = Ui.Login();
             var list = Ui.Open<khadamat_all>(form2, "buttonX6");
