@@ -137,7 +137,8 @@ namespace teltazo
         /// </summary>
         public static String Get_saat()
         {
-            string sat = DateTime.Now.Hour.ToString("0#") + " : " + DateTime.Now.Minute.ToString("0#") + " : " + DateTime.Now.Second.ToString("0#");
+            DateTime saat = DateTime.Now;
+            string sat = saat.Hour.ToString("0#") + " : " + saat.Minute.ToString("0#") + " : " + saat.Second.ToString("0#");
             return sat;
         }
  

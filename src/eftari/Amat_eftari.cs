@@ -73,13 +73,14 @@ namespace teltazo.eftari
         {
             try
             {
-                int r = dataGridViewX1.CurrentCell.RowIndex;
+                int r = e.RowIndex;
                 // The key comes from the hidden id_grop_eftari column and is stored in
                 // pablic_moteghayer before the detail window opens.
                 pablic_moteghayer.id_grup_eftari = Convert.ToInt32(dataGridViewX1.Rows[r].Cells["id_grop_eftari"].Value.ToString());
 
                 amar_grouh class_en = new amar_grouh();
                 class_en.ShowDialog();  
+                class_en.Dispose();
             }
             catch
             {

@@ -194,6 +194,7 @@ namespace teltazo.folder_vahed
             tashakol f = new tashakol();
             f.Form11Properties = this;
             f.ShowDialog();
+            f.Dispose();
         }
         private void vahed_Shown(object sender, EventArgs e)
         {
@@ -249,7 +250,7 @@ namespace teltazo.folder_vahed
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try{
-                 int rowindex = dataGridViewX1.CurrentCell.RowIndex;
+                 int rowindex = e.RowIndex;
                  // The id is read from the hidden id_tasakol column. A null value throws, and the
                  // catch then skips opening the dialog.
                  pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_tasakol"].Value.ToString());
@@ -257,6 +258,7 @@ namespace teltazo.folder_vahed
                  tashakol f = new tashakol();
                  f.Form11Properties = this;
                  f.ShowDialog();
+                 f.Dispose();
           }
           catch
           {

@@ -82,16 +82,16 @@ namespace teltazo.masjed
         {
             // Id 0 opens khedmat_new empty; a row click passes that row's id instead.
             pablic_moteghayer.id_khadamat = 0;
-            new khedmat_new { Form11Properties_khedmat = this }.ShowDialog();
+            using (khedmat_new f = new khedmat_new { Form11Properties_khedmat = this }) f.ShowDialog();
         }
 
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                int rowindex = dataGridViewX1.CurrentCell.RowIndex;
+                int rowindex = e.RowIndex;
                 pablic_moteghayer.id_khadamat = Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_khadamat"].Value.ToString());
-                new khedmat_new { Form11Properties_khedmat = this }.ShowDialog();
+                using (khedmat_new f = new khedmat_new { Form11Properties_khedmat = this }) f.ShowDialog();
             }
             catch
             {

@@ -225,19 +225,19 @@ namespace teltazo.masjed
             pablic_moteghayer.id_masjed_form = 0;
             // ShowDialog blocks, so pablic_moteghayer.id_masjed_form keeps its value while the
             // dialog is open.
-            new masjed_form { Form11Properties_m = this }.ShowDialog();
+            using (masjed_form f = new masjed_form { Form11Properties_m = this }) f.ShowDialog();
         }
 
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                int currentRowIndex = this.dataGridViewX1.CurrentCell.RowIndex;
+                int currentRowIndex = e.RowIndex;
                 // The key is read from the hidden id_masjed column by name. Hiding the column is
                 // fine, but renaming or removing it makes the click do nothing, because the catch
                 // swallows the error.
                 pablic_moteghayer.id_masjed_form = Convert.ToInt32(this.dataGridViewX1.Rows[currentRowIndex].Cells["id_masjed"].Value.ToString());
-                new masjed_form { Form11Properties_m = this }.ShowDialog();
+                using (masjed_form f = new masjed_form { Form11Properties_m = this }) f.ShowDialog();
             }
             catch
             {

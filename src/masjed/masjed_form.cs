@@ -168,7 +168,7 @@ namespace teltazo.masjed
         {
             pablic_moteghayer.id_masjed_form_tashakol = Convert.ToInt32(labelX1.Text);
             pablic_moteghayer.id_tashakol_masjed = id_tashakol_masjed;
-            new tashako_masjed { Form11Properties_masjed_form_t = this }.ShowDialog();
+            using (tashako_masjed f = new tashako_masjed { Form11Properties_masjed_form_t = this }) f.ShowDialog();
         }
 
         private void buttonX4_Click(object sender, EventArgs e)
@@ -180,7 +180,7 @@ namespace teltazo.masjed
         {
             try
             {
-                int rowindex = dataGridViewX1.CurrentCell.RowIndex;
+                int rowindex = e.RowIndex;
                 open_tashakol(Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_tashalol_masjed"].Value.ToString()));
             }
             catch

@@ -97,6 +97,7 @@ namespace teltazo.sazeman
             // the grid after saving.
             frm.Form11Properties_saz = this;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void vahed_Shown(object sender, EventArgs e)
@@ -145,7 +146,7 @@ namespace teltazo.sazeman
         {
             try
             {
-                int el_em = dataGridViewX1.CurrentCell.RowIndex;
+                int el_em = e.RowIndex;
                 // The hidden id_tasakol column carries the key of the clicked row.
                 // pablic_moteghayer.id_tasakol is shared state that vahed_parvandeh reads when it
                 // opens.
@@ -153,6 +154,7 @@ namespace teltazo.sazeman
                 vahed_parvandeh frm = new vahed_parvandeh();
                 frm.Form11Properties_saz = this;
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch { }
         }

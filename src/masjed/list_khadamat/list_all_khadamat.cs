@@ -111,10 +111,10 @@ namespace teltazo.masjed.list_khadamat
 		{
 			try
 			{
-				int index = dataGridViewX1.CurrentCell.RowIndex;
+				int index = e.RowIndex;
 				int num = Convert.ToInt32(dataGridViewX1.Rows[index].Cells["id_list_khadamat"].Value.ToString());
+				textBoxX10.Text = db_class.Get_list_khadamat_id(num).Tables[0].Rows[0]["name_list_khadamat"].ToString();
 				labelX1.Text = num.ToString();
-				textBoxX10.Text = db_class.Get_list_khadamat_id(Convert.ToInt32(labelX1.Text)).Tables[0].Rows[0]["name_list_khadamat"].ToString();
 			}
 			catch
 			{
@@ -133,11 +133,12 @@ namespace teltazo.masjed.list_khadamat
 		{
 			try
 			{
-				int index = dataGridViewX1.CurrentCell.RowIndex;
+				int index = e.RowIndex;
 				// The id comes from the hidden id column and is stored before the dialog opens.
 				pablic_moteghayer.id_list_khadamat_form = Convert.ToInt32(dataGridViewX1.Rows[index].Cells["id_list_khadamat"].Value.ToString());
 				Form darkhast_one_list = new darkhast_one_list();
 				darkhast_one_list.ShowDialog();
+				darkhast_one_list.Dispose();
 			}
 			catch
 			{
