@@ -1,7 +1,6 @@
 namespace teltazo.masjed
 {
     using System;
-    using System.Collections;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
@@ -61,9 +60,9 @@ namespace teltazo.masjed
 
         private void v_tarh()
         {
-            // The status list is loaded for group 0x34. id_chid_public is the value passed as the
+            // The status list is loaded for group 52. id_chid_public is the value passed as the
             // status filter.
-            this.comboBoxEx2.DataSource = this.db_class.Get_All_grupe_public(0x34).Tables[0];
+            this.comboBoxEx2.DataSource = this.db_class.Get_All_grupe_public(52).Tables[0];
             this.comboBoxEx2.DisplayMember = "name_public";
             this.comboBoxEx2.ValueMember = "id_chid_public";
         }
@@ -84,7 +83,7 @@ namespace teltazo.masjed
             }
             // The rows are new objects after each rebind, so the striping is applied again. Even
             // indices (0, 2, 4…) get the tint, giving the first, third and fifth rows on screen.
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewX1.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewX1.Rows)
             {
                 if ((row.Index % 2) == 0)
                 {
@@ -95,7 +94,7 @@ namespace teltazo.masjed
 
         private void buttonX2_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         /// <summary>
@@ -166,7 +165,7 @@ namespace teltazo.masjed
             catch
             {
             }
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewX1.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewX1.Rows)
             {
                 if ((row.Index % 2) == 0)
                 {
@@ -209,7 +208,7 @@ namespace teltazo.masjed
             catch
             {
             }
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewX1.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewX1.Rows)
             {
                 if ((row.Index % 2) == 0)
                 {
@@ -338,7 +337,7 @@ namespace teltazo.masjed
             catch
             {
             }
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewX1.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewX1.Rows)
             {
                 if ((row.Index % 2) == 0)
                 {
@@ -420,12 +419,12 @@ namespace teltazo.masjed
             this.panelEx1.Dock = DockStyle.Fill;
             this.panelEx1.Location = new Point(0, 0);
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new Size(0x4ab, 0x2c9);
+            this.panelEx1.Size = new Size(1195, 713);
             this.panelEx1.Style.Alignment = StringAlignment.Center;
             this.panelEx1.Style.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
             this.panelEx1.Style.BackColor2.ColorSchemePart = eColorSchemePart.PanelBackground2;
             this.panelEx1.Style.Border = eBorderType.SingleLine;
-            this.panelEx1.Style.BorderColor.Color = Color.FromArgb(0xc0, 0, 0);
+            this.panelEx1.Style.BorderColor.Color = Color.FromArgb(192, 0, 0);
             this.panelEx1.Style.BorderWidth = 5;
             this.panelEx1.Style.CornerDiameter = 20;
             this.panelEx1.Style.CornerType = eCornerType.Rounded;
@@ -441,12 +440,12 @@ namespace teltazo.masjed
             this.panelEx3.Controls.Add(this.panelEx4);
             this.panelEx3.DisabledBackColor = Color.Empty;
             this.panelEx3.Font = new Font("B Titr", 8f, FontStyle.Bold);
-            this.panelEx3.Location = new Point(0x1a, 0x83);
+            this.panelEx3.Location = new Point(26, 131);
             this.panelEx3.Name = "panelEx3";
-            this.panelEx3.Size = new Size(0x475, 0x23a);
+            this.panelEx3.Size = new Size(1141, 570);
             this.panelEx3.Style.Alignment = StringAlignment.Center;
-            this.panelEx3.Style.BackColor1.Color = Color.FromArgb(0xc0, 0xff, 0xff);
-            this.panelEx3.Style.BackColor2.Color = Color.FromArgb(0xff, 0xff, 0x80);
+            this.panelEx3.Style.BackColor1.Color = Color.FromArgb(192, 255, 255);
+            this.panelEx3.Style.BackColor2.Color = Color.FromArgb(255, 255, 128);
             this.panelEx3.Style.Border = eBorderType.SingleLine;
             this.panelEx3.Style.BorderColor.Color = Color.Black;
             this.panelEx3.Style.BorderWidth = 3;
@@ -459,9 +458,9 @@ namespace teltazo.masjed
             this.panelEx4.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.panelEx4.Controls.Add(this.dataGridViewX1);
             this.panelEx4.DisabledBackColor = Color.Empty;
-            this.panelEx4.Location = new Point(0x11, 14);
+            this.panelEx4.Location = new Point(17, 14);
             this.panelEx4.Name = "panelEx4";
-            this.panelEx4.Size = new Size(0x448, 0x218);
+            this.panelEx4.Size = new Size(1096, 536);
             this.panelEx4.Style.Alignment = StringAlignment.Center;
             this.panelEx4.Style.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
             this.panelEx4.Style.BackColor2.ColorSchemePart = eColorSchemePart.PanelBackground2;
@@ -485,7 +484,7 @@ namespace teltazo.masjed
             style.SelectionForeColor = SystemColors.WindowText;
             style.WrapMode = DataGridViewTriState.True;
             this.dataGridViewX1.ColumnHeadersDefaultCellStyle = style;
-            this.dataGridViewX1.ColumnHeadersHeight = 0x23;
+            this.dataGridViewX1.ColumnHeadersHeight = 35;
             this.dataGridViewX1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridViewX1.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.neme, this.name_public, this.id_masjed, this.name_masjed, this.id_gruop_public, this.mantaghe, this.v_tarh_masjed, this.kod_hami, this.masol, this.tel_masol, this.adres });
             style2.Alignment = DataGridViewContentAlignment.TopCenter;
@@ -498,7 +497,7 @@ namespace teltazo.masjed
             this.dataGridViewX1.DefaultCellStyle = style2;
             this.dataGridViewX1.Dock = DockStyle.Fill;
             this.dataGridViewX1.EnableHeadersVisualStyles = false;
-            this.dataGridViewX1.GridColor = Color.FromArgb(0xd0, 0xd7, 0xe5);
+            this.dataGridViewX1.GridColor = Color.FromArgb(208, 215, 229);
             this.dataGridViewX1.Location = new Point(0, 0);
             this.dataGridViewX1.Margin = new System.Windows.Forms.Padding(2);
             this.dataGridViewX1.Name = "dataGridViewX1";
@@ -513,7 +512,7 @@ namespace teltazo.masjed
             style3.WrapMode = DataGridViewTriState.True;
             this.dataGridViewX1.RowHeadersDefaultCellStyle = style3;
             this.dataGridViewX1.RowHeadersVisible = false;
-            this.dataGridViewX1.RowHeadersWidth = 0x33;
+            this.dataGridViewX1.RowHeadersWidth = 51;
             this.dataGridViewX1.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             style4.Alignment = DataGridViewContentAlignment.MiddleCenter;
             style4.ForeColor = Color.Black;
@@ -522,7 +521,7 @@ namespace teltazo.masjed
             this.dataGridViewX1.RowTemplate.Height = 30;
             this.dataGridViewX1.SelectAllSignVisible = false;
             this.dataGridViewX1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewX1.Size = new Size(0x448, 0x218);
+            this.dataGridViewX1.Size = new Size(1096, 536);
             this.dataGridViewX1.TabIndex = 6;
             this.dataGridViewX1.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dataGridViewX1_CellFormatting);
             this.dataGridViewX1.CellClick += new DataGridViewCellEventHandler(this.dataGridViewX1_CellClick);
@@ -540,9 +539,9 @@ namespace teltazo.masjed
             this.panelEx2.Controls.Add(this.buttonX1);
             this.panelEx2.Controls.Add(this.buttonX2);
             this.panelEx2.DisabledBackColor = Color.Empty;
-            this.panelEx2.Location = new Point(0x1a, 12);
+            this.panelEx2.Location = new Point(26, 12);
             this.panelEx2.Name = "panelEx2";
-            this.panelEx2.Size = new Size(0x475, 0x71);
+            this.panelEx2.Size = new Size(1141, 113);
             this.panelEx2.Style.Alignment = StringAlignment.Center;
             this.panelEx2.Style.BackColor1.Color = Color.Transparent;
             this.panelEx2.Style.BackColor2.Color = Color.Transparent;
@@ -555,104 +554,104 @@ namespace teltazo.masjed
             this.panelEx2.TabIndex = 0;
             this.labelX2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelX2.BackgroundStyle.CornerType = eCornerType.Square;
-            this.labelX2.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
-            this.labelX2.ForeColor = Color.FromArgb(0xc0, 0, 0);
-            this.labelX2.Location = new Point(0x265, 0x18);
+            this.labelX2.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 178);
+            this.labelX2.ForeColor = Color.FromArgb(192, 0, 0);
+            this.labelX2.Location = new Point(613, 24);
             this.labelX2.Name = "labelX2";
             this.labelX2.RightToLeft = RightToLeft.No;
-            this.labelX2.Size = new Size(0x4c, 0x20);
-            this.labelX2.TabIndex = 0x6c;
+            this.labelX2.Size = new Size(76, 32);
+            this.labelX2.TabIndex = 108;
             this.labelX2.Text = "نام مسجد";
             this.textBoxX4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.textBoxX4.Border.BorderBottom = eStyleBorderType.Solid;
-            this.textBoxX4.Border.BorderColorSchemePart = (eColorSchemePart) 0x15;
+            this.textBoxX4.Border.BorderColorSchemePart = eColorSchemePart.BarDockedBorder;
             this.textBoxX4.Border.BorderLeft = eStyleBorderType.Solid;
             this.textBoxX4.Border.BorderRight = eStyleBorderType.Solid;
             this.textBoxX4.Border.BorderTop = eStyleBorderType.Solid;
             this.textBoxX4.Border.Class = "TextBoxBorder";
             this.textBoxX4.Border.CornerType = eCornerType.Square;
-            this.textBoxX4.Location = new Point(0xe7, 0x17);
+            this.textBoxX4.Location = new Point(231, 23);
             this.textBoxX4.Name = "textBoxX4";
             this.textBoxX4.PreventEnterBeep = true;
-            this.textBoxX4.Size = new Size(0x178, 0x25);
+            this.textBoxX4.Size = new Size(376, 37);
             this.textBoxX4.TabIndex = 0;
             this.textBoxX4.TextAlign = HorizontalAlignment.Center;
             this.textBoxX4.TextChanged += new EventHandler(this.textBoxX4_TextChanged);
             this.buttonX4.AccessibleRole = AccessibleRole.Graphic;
             this.buttonX4.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.buttonX4.ColorTable = eButtonColor.OrangeWithBackground;
-            this.buttonX4.Location = new Point(0x11, 0x3b);
+            this.buttonX4.Location = new Point(17, 59);
             this.buttonX4.Name = "buttonX4";
             this.buttonX4.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX4.Size = new Size(0x65, 0x27);
+            this.buttonX4.Size = new Size(101, 39);
             this.buttonX4.Style = eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX4.TabIndex = 0x6a;
+            this.buttonX4.TabIndex = 106;
             this.buttonX4.Text = "چاپ";
             this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
             this.comboBoxEx2.DisplayMember = "Text";
             this.comboBoxEx2.DrawMode = DrawMode.OwnerDrawFixed;
             this.comboBoxEx2.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxEx2.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
+            this.comboBoxEx2.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 178);
             this.comboBoxEx2.FormattingEnabled = true;
-            this.comboBoxEx2.ItemHeight = 0x20;
-            this.comboBoxEx2.Location = new Point(0x2b7, 0x15);
+            this.comboBoxEx2.ItemHeight = 32;
+            this.comboBoxEx2.Location = new Point(695, 21);
             this.comboBoxEx2.Name = "comboBoxEx2";
             this.comboBoxEx2.RightToLeft = RightToLeft.Yes;
-            this.comboBoxEx2.Size = new Size(0x85, 0x26);
+            this.comboBoxEx2.Size = new Size(133, 38);
             this.comboBoxEx2.Style = eDotNetBarStyle.StyleManagerControlled;
-            this.comboBoxEx2.TabIndex = 0x68;
+            this.comboBoxEx2.TabIndex = 104;
             this.comboBoxEx2.SelectedIndexChanged += new EventHandler(this.comboBoxEx1_SelectedIndexChanged);
             this.labelX1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelX1.BackgroundStyle.CornerType = eCornerType.Square;
-            this.labelX1.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
-            this.labelX1.ForeColor = Color.FromArgb(0xc0, 0, 0);
-            this.labelX1.Location = new Point(0x342, 0x15);
+            this.labelX1.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 178);
+            this.labelX1.ForeColor = Color.FromArgb(192, 0, 0);
+            this.labelX1.Location = new Point(834, 21);
             this.labelX1.Name = "labelX1";
             this.labelX1.RightToLeft = RightToLeft.No;
-            this.labelX1.Size = new Size(0x30, 0x20);
-            this.labelX1.TabIndex = 0x69;
+            this.labelX1.Size = new Size(48, 32);
+            this.labelX1.TabIndex = 105;
             this.labelX1.Text = "وضعیت";
             this.buttonX3.AccessibleRole = AccessibleRole.Graphic;
             this.buttonX3.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.buttonX3.ColorTable = eButtonColor.OrangeWithBackground;
-            this.buttonX3.Location = new Point(0x7f, 14);
+            this.buttonX3.Location = new Point(127, 14);
             this.buttonX3.Name = "buttonX3";
             this.buttonX3.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX3.Size = new Size(0x65, 0x27);
+            this.buttonX3.Size = new Size(101, 39);
             this.buttonX3.Style = eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX3.TabIndex = 0x67;
+            this.buttonX3.TabIndex = 103;
             this.buttonX3.Text = "جدید";
             this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
             this.comboBoxEx1.DisplayMember = "Text";
             this.comboBoxEx1.DrawMode = DrawMode.OwnerDrawFixed;
             this.comboBoxEx1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxEx1.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
+            this.comboBoxEx1.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 178);
             this.comboBoxEx1.FormattingEnabled = true;
-            this.comboBoxEx1.ItemHeight = 0x20;
-            this.comboBoxEx1.Location = new Point(0x378, 0x12);
+            this.comboBoxEx1.ItemHeight = 32;
+            this.comboBoxEx1.Location = new Point(888, 18);
             this.comboBoxEx1.Name = "comboBoxEx1";
             this.comboBoxEx1.RightToLeft = RightToLeft.Yes;
-            this.comboBoxEx1.Size = new Size(0xaa, 0x26);
+            this.comboBoxEx1.Size = new Size(170, 38);
             this.comboBoxEx1.Style = eDotNetBarStyle.StyleManagerControlled;
             this.comboBoxEx1.TabIndex = 15;
             this.comboBoxEx1.SelectedIndexChanged += new EventHandler(this.comboBoxEx1_SelectedIndexChanged);
             this.labelX8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelX8.BackgroundStyle.CornerType = eCornerType.Square;
-            this.labelX8.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
-            this.labelX8.ForeColor = Color.FromArgb(0xc0, 0, 0);
-            this.labelX8.Location = new Point(0x428, 0x15);
+            this.labelX8.Font = new Font("B Titr", 10f, FontStyle.Bold, GraphicsUnit.Point, 178);
+            this.labelX8.ForeColor = Color.FromArgb(192, 0, 0);
+            this.labelX8.Location = new Point(1064, 21);
             this.labelX8.Name = "labelX8";
             this.labelX8.RightToLeft = RightToLeft.No;
-            this.labelX8.Size = new Size(0x2e, 0x20);
-            this.labelX8.TabIndex = 0x10;
+            this.labelX8.Size = new Size(46, 32);
+            this.labelX8.TabIndex = 16;
             this.labelX8.Text = "منطقه";
             this.buttonX1.AccessibleRole = AccessibleRole.Graphic;
             this.buttonX1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.buttonX1.ColorTable = eButtonColor.OrangeWithBackground;
-            this.buttonX1.Location = new Point(0x7f, 0x3b);
+            this.buttonX1.Location = new Point(127, 59);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX1.Size = new Size(0x65, 0x27);
+            this.buttonX1.Size = new Size(101, 39);
             this.buttonX1.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX1.TabIndex = 8;
             this.buttonX1.Text = "نمایش";
@@ -660,10 +659,10 @@ namespace teltazo.masjed
             this.buttonX2.AccessibleRole = AccessibleRole.Graphic;
             this.buttonX2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.buttonX2.ColorTable = eButtonColor.OrangeWithBackground;
-            this.buttonX2.Location = new Point(0x11, 14);
+            this.buttonX2.Location = new Point(17, 14);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Shape = new RoundRectangleShapeDescriptor(10);
-            this.buttonX2.Size = new Size(0x65, 0x27);
+            this.buttonX2.Size = new Size(101, 39);
             this.buttonX2.Style = eDotNetBarStyle.StyleManagerControlled;
             this.buttonX2.TabIndex = 7;
             this.buttonX2.Text = "بازگشت";
@@ -753,8 +752,8 @@ namespace teltazo.masjed
             this.adres.SortMode = DataGridViewColumnSortMode.NotSortable;
             base.AutoScaleDimensions = new SizeF(15f, 30f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x4ab, 0x2c9);
-            base.Controls.Add(this.panelEx1);
+            base.ClientSize = new Size(1195, 713);
+            this.Controls.Add(this.panelEx1);
             this.Font = new Font("B Titr", 10.2f, FontStyle.Bold);
             this.ForeColor = Color.Transparent;
             base.FormBorderStyle = FormBorderStyle.None;

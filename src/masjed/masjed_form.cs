@@ -75,7 +75,7 @@ namespace teltazo.masjed
             comboBoxEx1.DataSource = db_class.Get_mantaghe_masjed().Tables[0];
             comboBoxEx1.DisplayMember = "neme";
             comboBoxEx1.ValueMember = "id_markz";
-            comboBoxEx2.DataSource = db_class.Get_All_grupe_public(0x34).Tables[0];
+            comboBoxEx2.DataSource = db_class.Get_All_grupe_public(52).Tables[0];
             comboBoxEx2.DisplayMember = "name_public";
             comboBoxEx2.ValueMember = "id_chid_public";
             if (pablic_moteghayer.id_masjed_form == 0)

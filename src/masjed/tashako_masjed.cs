@@ -384,7 +384,7 @@ namespace teltazo.masjed
 			base.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = Color.Blue;
 			base.ClientSize = new Size(832, 263);
-			base.Controls.Add(this.panelEx1);
+			this.Controls.Add(this.panelEx1);
 			this.Font = new Font("B Titr", 10.2f, FontStyle.Bold);
 			base.FormBorderStyle = FormBorderStyle.None;
 			this.Margin = new Padding(6, 6, 6, 6);
