@@ -90,24 +90,21 @@ namespace teltazo.masjed
 			// Checks run in a fixed order: permit status, activity status, then name. Only the
 			// first failure is reported, and focus moves to that field. A selected value of 0
 			// counts as not chosen.
-			bool flag = Convert.ToInt32(this.comboBoxEx1.SelectedValue.ToString()) == 0;
-			if (flag)
+			if (Convert.ToInt32(this.comboBoxEx1.SelectedValue.ToString()) == 0)
 			{
 				MessageBox.Show("  وضعیت مجوز تشکل مشخص نیست ");
 				this.comboBoxEx1.Focus();
 			}
 			else
 			{
-				flag = (Convert.ToInt32(this.comboBoxEx2.SelectedValue.ToString()) == 0);
-				if (flag)
+				if (Convert.ToInt32(this.comboBoxEx2.SelectedValue.ToString()) == 0)
 				{
 					MessageBox.Show("  وضعیت مشخص نیست ");
 					this.comboBoxEx2.Focus();
 				}
 				else
 				{
-					flag = (this.textBoxX12.Text == "");
-					if (flag)
+					if (this.textBoxX12.Text == "")
 					{
 						MessageBox.Show(" نام تشکل مشخص نیست ");
 						this.textBoxX12.Focus();
@@ -117,8 +114,7 @@ namespace teltazo.masjed
 						// An empty labelX1 means no record exists yet. The new id returned by the
 						// insert is written back into labelX1, so a second save updates that
 						// record instead of inserting another.
-						flag = (this.labelX1.Text == "");
-						if (flag)
+						if (this.labelX1.Text == "")
 						{
 							this.labelX1.Text = this.db_class.Insert_tashalol_masjed(pablic_moteghayer.id_masjed_form_tashakol, Convert.ToInt32(this.comboBoxEx1.SelectedValue.ToString()), Convert.ToInt32(this.comboBoxEx2.SelectedValue.ToString()), this.textBoxX12.Text).ToString();
 							MessageBox.Show("یک رکورد اضافه شد");
@@ -142,8 +138,7 @@ namespace teltazo.masjed
 			this.v_faalit();
 			this.v_mojavez();
 			// A nonzero id means edit mode. Row 0 of the lookup is expected to exist.
-			bool flag = pablic_moteghayer.id_tashakol_masjed != 0;
-			if (flag)
+			if (pablic_moteghayer.id_tashakol_masjed != 0)
 			{
 				this.labelX1.Text = pablic_moteghayer.id_tashakol_masjed.ToString();
 				this.comboBoxEx1.SelectedValue = Convert.ToInt32(this.db_class.Get_tashakol_masjed_idtashakol_masjed(pablic_moteghayer.id_tashakol_masjed).Tables[0].Rows[0]["mojavez_tashalol_masjed"].ToString());
@@ -173,8 +168,7 @@ namespace teltazo.masjed
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
