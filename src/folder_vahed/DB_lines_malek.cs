@@ -10,13 +10,13 @@ namespace teltazo.folder_vahed
         public int Insert_malek(int id_vahed, string name_malel, string family_malek, string kod_meli, string tarekh_start, string tarekh_end, int vazeyat, string tel_malek, string tel_zarori)
         {
             DBHandler dBHandler = new DBHandler();
-            int x = 0;
+            int id = 0;
 
             // vazeyat 1 marks an active owner; the chek_ queries below count only those rows.
-            string sql_inser = @"INSERT T_malek (id_vahed,name_malel,family_malek,kod_meli,tarekh_start,tarekh_end,vazeyat,tel_malek,tel_zarori) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')";
-            sql_inser = string.Format(sql_inser, id_vahed, Quote(name_malel), Quote(family_malek), Quote(kod_meli), Quote(tarekh_start), Quote(tarekh_end), vazeyat, Quote(tel_malek), Quote(tel_zarori)); ;
-            x = dBHandler.SetData_ReturnId(sql_inser);
-            return x;
+            string sql_insert = @"INSERT T_malek (id_vahed,name_malel,family_malek,kod_meli,tarekh_start,tarekh_end,vazeyat,tel_malek,tel_zarori) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')";
+            sql_insert = string.Format(sql_insert, id_vahed, Quote(name_malel), Quote(family_malek), Quote(kod_meli), Quote(tarekh_start), Quote(tarekh_end), vazeyat, Quote(tel_malek), Quote(tel_zarori));
+            id = dBHandler.SetData_ReturnId(sql_insert);
+            return id;
         }
         /// <summary>
         /// Placeholder {0} is the id_malek in the WHERE clause, so the argument order must follow
@@ -28,7 +28,7 @@ namespace teltazo.folder_vahed
             string sql_update = @"update T_malek  set name_malel='{1}',family_malek='{2}',kod_meli='{3}',tarekh_start='{4}',tarekh_end='{5}',vazeyat='{6}',tel_malek='{7}',tel_zarori='{8}' where (id_malek='{0}')";
 
 
-            sql_update = string.Format(sql_update, id_malek, Quote(name_malel), Quote(family_malek), Quote(kod_meli), Quote(tarekh_start), Quote(tarekh_end), vazeyat, Quote(tel_malek), Quote(tel_zarori)); ;
+            sql_update = string.Format(sql_update, id_malek, Quote(name_malel), Quote(family_malek), Quote(kod_meli), Quote(tarekh_start), Quote(tarekh_end), vazeyat, Quote(tel_malek), Quote(tel_zarori));
              dBHandler.SetData(sql_update);
            
             return 0;

@@ -89,11 +89,11 @@ namespace teltazo.folder_vahed
         public int Insert_vahed(int id_blok, int id_tabegheh, int id_shomareh_vahed, String kod_posti, String shenaseh_bargh, String shenaseh_ab, String shenaseh_gaz, String shomareh_anbari, String shomareh_parkeng, String tel_zarori, String masahat_vahed, String kod_tekta_vahed)
         {
             DBHandler db = new DBHandler();
-            int oke = 0;
+            int id = 0;
             String sen = string.Format("INSERT T_vahed (id_blok,id_tabegheh,id_shomareh_vahed,kod_posti,shenaseh_bargh,shenaseh_ab,shenaseh_gaz,shomareh_anbari,shomareh_parkeng,tel_vahed,masahat_vahed,kod_tekta_vahed) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')"
                 , id_blok, id_tabegheh, id_shomareh_vahed, Escape(kod_posti), Escape(shenaseh_bargh), Escape(shenaseh_ab), Escape(shenaseh_gaz), Escape(shomareh_anbari), Escape(shomareh_parkeng), Escape(tel_zarori), Escape(masahat_vahed), Escape(kod_tekta_vahed));
-            oke = db.SetData_ReturnId(sen);
-            return oke;
+            id = db.SetData_ReturnId(sen);
+            return id;
 
 
         }

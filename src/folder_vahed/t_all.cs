@@ -303,8 +303,8 @@ namespace teltazo.folder_vahed
             data.Columns.Add("kod_hami");
             data.Columns.Add("no_tashakol");
 
-            DBHandler xr = new DBHandler();
-            SqlConnection con = xr.con;
+            DBHandler db = new DBHandler();
+            SqlConnection con = db.con;
             // The report runs its own query and ignores the text boxes. Only the permit type
             // chosen in the combo filters it.
             int no_tashakool = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());

@@ -26,11 +26,11 @@ namespace teltazo.mali
         public int Insert_sanad_bedehkar(int id_vahed, int id_hesabdari, int mab_bedehkar,  string sharh_sanad,string tarekh, string sharh_sanad_kholaseh,int id_grup_mali)
         {
             DBHandler Db = new DBHandler();
-            int isOk = 0;
+            int id = 0;
             string s1 = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,sharh_sanad_kholaseh,tag_sandogh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}')",
             id_vahed, id_hesabdari, mab_bedehkar, 0, Quote(sharh_sanad), Quote(tarekh), 1,Quote(sharh_sanad_kholaseh),0,id_grup_mali);
-            isOk = Db.SetData_ReturnId(s1);
-            return isOk;
+            id = Db.SetData_ReturnId(s1);
+            return id;
         }
         /// <summary>
         /// Writes a credit voucher with type_of_sanad 2 and a debit amount of 0. tag_sandogh links
@@ -39,10 +39,10 @@ namespace teltazo.mali
         public int Insert_sanad_bestankar(int id_vahed, int id_hesabdari,int mab_bestankar,string sharh_sanad,string tarekh,int no_varez,string resed,string pardakhkonandeh,int tag_sandogh,string sharh_sanad_kholaseh, int id_grup_mali)
         {
             DBHandler Db = new DBHandler();
-            int isOk = 0;
+            int id = 0;
             string s1 = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,no_varez,resed,pardakhkonandeh,tag_sandogh,sharh_sanad_kholaseh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')", id_vahed, id_hesabdari, 0, mab_bestankar, Quote(sharh_sanad), Quote(tarekh), 2, no_varez, Quote(resed),Quote(pardakhkonandeh),tag_sandogh,Quote(sharh_sanad_kholaseh), id_grup_mali);
-            isOk = Db.SetData_ReturnId(s1);
-            return isOk;
+            id = Db.SetData_ReturnId(s1);
+            return id;
         }
         /// <summary>
         /// Changes a debit voucher by id_sanad. The unit, type and credit amount stay as they were.

@@ -24,21 +24,21 @@ namespace teltazo.masjed
         public DataSet Get_mantaghe()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             // Two kinds of user see every region: user id 1, or a user whose own region id is 2.
             // Everyone else sees only their own region plus the rows with tag '0'.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.id_markaz_hazeneh == 2))
             {
                 // The extra argument 0 is never referenced by the format string. It is harmless,
                 // but it means this query cannot filter on anything passed in.
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ",0 ), "T_markaz_hazeneh"); 
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ",0 ), "T_markaz_hazeneh"); 
             }
             else
             {
                 // The user's own region is matched by id_markz, which is the column name in
                 // T_markaz_hazeneh. The mosque views use the name mantaghe for the same kind of
                 // id.
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}') or (tag = '0')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}') or (tag = '0')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
             }
             return dataSet;
 
@@ -46,17 +46,17 @@ namespace teltazo.masjed
         public DataSet Get_mantaghe_masjed()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             // The rights test is the same as in Get_mantaghe, but here the wide view is narrowed
             // to rows with tag_1 = '1'. The restricted branch is identical to Get_mantaghe and
             // does not apply tag_1.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.id_markaz_hazeneh == 2))
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (tag_1 = '1')", 0), "T_markaz_hazeneh");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (tag_1 = '1')", 0), "T_markaz_hazeneh");
             }
             else
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}') or (tag = '0')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}') or (tag = '0')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
             }
             return dataSet;
 
@@ -65,8 +65,8 @@ namespace teltazo.masjed
         public DataSet Get_mantaghe_id(int id)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}')", id), "T_markaz_hazeneh");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (id_markz='{0}')", id), "T_markaz_hazeneh");
             return dataSet;
 
         }
@@ -78,8 +78,8 @@ namespace teltazo.masjed
         public DataSet Get_mantaghe_all()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE  (tag = '0') or (tag = '1')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE  (tag = '0') or (tag = '1')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
             return dataSet;
 
         }
@@ -89,23 +89,23 @@ namespace teltazo.masjed
         public DataSet Get_mantaghe_all_all()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
             return dataSet;
 
         }
         public DataSet Get_All_grupe_public(int id_gruop_public)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_public WHERE (id_gruop_public = '{0}') ", id_gruop_public), "T_public");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_public WHERE (id_gruop_public = '{0}') ", id_gruop_public), "T_public");
             return dataSet;
 
         }
         public DataSet Get_V_masjed_all(string name_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             // This is the only mosque list where a user who fits neither branch gets an empty
             // DataSet. The two if blocks are separate rather than if/else, so a user with
             // no_karbar_masjedmehvari outside 1, 2 and 4 who is not user 1 matches nothing.
@@ -113,14 +113,14 @@ namespace teltazo.masjed
             {
                 // An empty name_masjed gives LIKE '%%', which matches every non-null name, so an
                 // empty search lists all mosques.
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all  where (name_masjed LIKE'%{0}%') ORDER BY id_masjed DESC", EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all  where (name_masjed LIKE'%{0}%') ORDER BY id_masjed DESC", EscapeSql(name_masjed)), "V_masjed_all");
 
             }
             // This is not an else branch. If id_karbar is 1 and no_karbar_masjedmehvari is also 4,
             // this query runs second and its region-limited result replaces the full list.
             if (pablic_moteghayer.no_karbar_masjedmehvari == 4)
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all  WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC",
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all  WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC",
                   pablic_moteghayer.id_markaz_hazeneh, EscapeSql(name_masjed)), "V_masjed_all");
             }
 
@@ -130,19 +130,19 @@ namespace teltazo.masjed
         public DataSet Get_V_masjed_mantaghe(int mantaghe, string name_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             // For a restricted user the mantaghe argument is ignored and the user's own region is
             // used instead. A caller therefore cannot widen the scope by passing another region
             // id.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 2))
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", mantaghe, EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", mantaghe, EscapeSql(name_masjed)), "V_masjed_all");
 
             }
             else
             {  
-               dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", pablic_moteghayer.id_markaz_hazeneh, EscapeSql(name_masjed)), "V_masjed_all");
+               dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", pablic_moteghayer.id_markaz_hazeneh, EscapeSql(name_masjed)), "V_masjed_all");
             }
 
             return dataSet;
@@ -150,18 +150,18 @@ namespace teltazo.masjed
         public DataSet Get_V_masjed_v_tarh(int v_tarh_masjed, string name_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             // A wide-rights user filters only by type. A restricted user gets the same type
             // filter, also limited to their own region.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 2))
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (v_tarh_masjed = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (v_tarh_masjed = '{0}') and (name_masjed LIKE'%{1}%') ORDER BY id_masjed DESC", v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
 
             }
             else
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (v_tarh_masjed = '{0}') and (mantaghe = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", v_tarh_masjed, pablic_moteghayer.id_markaz_hazeneh, EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (v_tarh_masjed = '{0}') and (mantaghe = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", v_tarh_masjed, pablic_moteghayer.id_markaz_hazeneh, EscapeSql(name_masjed)), "V_masjed_all");
             }
 
             return dataSet;
@@ -171,18 +171,18 @@ namespace teltazo.masjed
         public DataSet Get_V_masjed_mantaghe_v_tarh(int mantaghe, int v_tarh_masjed, string name_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             // Both branches have the same shape. Only the region value differs: the caller's
             // mantaghe for wide-rights users and the user's own region otherwise.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 1) || (pablic_moteghayer.no_karbar_masjedmehvari == 2))
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}')and (v_tarh_masjed = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", mantaghe, v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}')and (v_tarh_masjed = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", mantaghe, v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
 
             }
             else
             {
-                dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}')and (v_tarh_masjed = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", pablic_moteghayer.id_markaz_hazeneh, v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM V_masjed_all WHERE (mantaghe = '{0}')and (v_tarh_masjed = '{1}') and (name_masjed LIKE'%{2}%') ORDER BY id_masjed DESC", pablic_moteghayer.id_markaz_hazeneh, v_tarh_masjed, EscapeSql(name_masjed)), "V_masjed_all");
             
 
             }
@@ -197,14 +197,14 @@ namespace teltazo.masjed
         /// </summary>
         public int Insert_masjed(int mantaghe, int v_tarh_masjed, String name_masjed, String adres, String metraj, String metraj_zerbana, String tel, int no_makan, int sath, String kod_posti,int kod_hami)
         {
-            DBHandler Conn = new DBHandler();
-            int res = 0;
+            DBHandler db = new DBHandler();
+            int id = 0;
 
             String strSql = @"INSERT T_masjed (mantaghe,v_tarh_masjed,name_masjed,adres,metraj,metraj_zerbana,tel,no_makan,sath,kod_posti,kod_hami) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')";
             strSql = string.Format(strSql, mantaghe, v_tarh_masjed, EscapeSql(name_masjed), EscapeSql(adres), EscapeSql(metraj), EscapeSql(metraj_zerbana), EscapeSql(tel), no_makan, sath, EscapeSql(kod_posti), kod_hami);
-            res = Conn.SetData_ReturnId(strSql);
+            id = db.SetData_ReturnId(strSql);
 
-            return res;
+            return id;
 
         }
 
@@ -216,12 +216,12 @@ namespace teltazo.masjed
         /// </summary>
         public int aup_T_masjed(int id_masjed, int no_makan, int mantaghe, int v_tarh_masjed, String name_masjed, String adres, String metraj, String metraj_zerbana, String tel, int sath, String kod_posti)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set no_makan='{1}',mantaghe='{2}',v_tarh_masjed='{3}' ,name_masjed='{4}',adres='{5}',metraj='{6}',metraj_zerbana='{7}',tel='{8}',sath='{9}',kod_posti='{10}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, no_makan, mantaghe, v_tarh_masjed, EscapeSql(name_masjed), EscapeSql(adres), EscapeSql(metraj), EscapeSql(metraj_zerbana), EscapeSql(tel), sath, EscapeSql(kod_posti));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -233,12 +233,12 @@ namespace teltazo.masjed
         /// </summary>
         public int aup_T_masjed_hami(int id_masjed, int no_makan, int mantaghe, int v_tarh_masjed, String name_masjed, String adres, String tel)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set no_makan='{1}',mantaghe='{2}',v_tarh_masjed='{3}' ,name_masjed='{4}',adres='{5}',tel='{6}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, no_makan, mantaghe, v_tarh_masjed, EscapeSql(name_masjed), EscapeSql(adres), EscapeSql(tel));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -250,12 +250,12 @@ namespace teltazo.masjed
         /// </summary>
         public int aup_T_masjed_1(int id_masjed, int tedad_tashakol, int tedad_namaz, int mokhatab_namaz, int barnameh_hafte, int saat_barnameh, int mokhatab_barnameh)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set tedad_tashakol='{1}',tedad_namaz='{2}' ,mokhatab_namaz='{3}',barnameh_hafte='{4}',saat_barnameh='{5}',mokhatab_barnameh='{6}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, tedad_tashakol, tedad_namaz, mokhatab_namaz, barnameh_hafte, saat_barnameh, mokhatab_barnameh);
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -263,24 +263,24 @@ namespace teltazo.masjed
         
         public int aup_T_masjed_2(int id_masjed, int v_hzor_emam, int v_moderet_emam, int v_vasayel_farhangi, int m_asarbakhshi_mantaghe, int mahdode_asarbakhshi, int ertebat_arkan, int mehvareyat_mantaghe, int mosharekat_ejtemayi)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set v_hzor_emam='{1}',v_moderet_emam='{2}' ,v_vasayel_farhangi='{3}',m_asarbakhshi_mantaghe='{4}',mahdode_asarbakhshi='{5}',ertebat_arkan='{6}',mehvareyat_mantaghe='{7}',mosharekat_ejtemayi='{8}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, v_hzor_emam, v_moderet_emam, v_vasayel_farhangi, m_asarbakhshi_mantaghe, mahdode_asarbakhshi, ertebat_arkan, mehvareyat_mantaghe, mosharekat_ejtemayi);
-            Conn.SetData(strSql);
+            db.SetData(strSql);
             return 0;
 
         }
 
         public int aup_T_masjed_3(int id_masjed, int v_makan, int v_makan_ejtemay, int v_makan_bohran, int v_serves_behdashti, int v_sot, int v_fazelab, int v_sarmayesh, int v_farsh, int manzel_alem, int v_moghofat)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set v_makan='{1}',v_makan_ejtemay='{2}' ,v_makan_bohran='{3}',v_serves_behdashti='{4}',v_sot='{5}',v_fazelab='{6}',v_sarmayesh='{7}',v_farsh='{8}',manzel_alem='{9}',v_moghofat='{10}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, v_makan, v_makan_ejtemay, v_makan_bohran, v_serves_behdashti, v_sot, v_fazelab, v_sarmayesh, v_farsh, manzel_alem, v_moghofat);
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -292,12 +292,12 @@ namespace teltazo.masjed
         /// </summary>
         public int aup_T_masjed_4(int id_masjed, String masjed_Lng, String masjed_Lat)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_masjed  set masjed_Lng='{1}',masjed_Lat='{2}' where (id_masjed='{0}')";
 
             strSql = string.Format(strSql, id_masjed, EscapeSql(masjed_Lng), EscapeSql(masjed_Lat));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -306,8 +306,8 @@ namespace teltazo.masjed
         public DataSet Get_masjed_id_masjed(int id_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_masjed WHERE (id_masjed = '{0}') ", id_masjed), "T_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_masjed WHERE (id_masjed = '{0}') ", id_masjed), "T_masjed");
             return dataSet;
 
         }
@@ -318,25 +318,25 @@ namespace teltazo.masjed
         /// </summary>
         public int Insert_arkan_masjed(int id_masjed, int semat, int vazeyat, String name_arkan, String kodmeli_arkan, String tel_arkan, String tozeh)
         {
-            DBHandler Conn = new DBHandler();
-            int res = 0;
+            DBHandler db = new DBHandler();
+            int id = 0;
 
             String strSql = @"INSERT T_arkan_masjed (id_masjed,semat,vazeyat,name_arkan,kodmeli_arkan,tel_arkan,tozeh) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}')";
             strSql = string.Format(strSql, id_masjed, semat, vazeyat, EscapeSql(name_arkan), EscapeSql(kodmeli_arkan), EscapeSql(tel_arkan), EscapeSql(tozeh));
-            res = Conn.SetData_ReturnId(strSql);
+            id = db.SetData_ReturnId(strSql);
 
-            return res;
+            return id;
 
         }
 
         public int aup_arkan_masjed(int id_arkan_masjed, int semat, int vazeyat, String name_arkan, String kodmeli_arkan, String tel_arkan, String tozeh)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_arkan_masjed  set semat='{1}',vazeyat='{2}' ,name_arkan='{3}',kodmeli_arkan='{4}',tel_arkan='{5}',tozeh='{6}' where (id_arkan_masjed='{0}')";
 
             strSql = string.Format(strSql, id_arkan_masjed, semat, vazeyat, EscapeSql(name_arkan), EscapeSql(kodmeli_arkan), EscapeSql(tel_arkan), EscapeSql(tozeh));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
 
             return 0;
 
@@ -344,8 +344,8 @@ namespace teltazo.masjed
         public DataSet Get_arkan_masjed(int id_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_arkan_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_arkan_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_arkan_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_arkan_masjed");
             return dataSet;
 
         }
@@ -357,8 +357,8 @@ namespace teltazo.masjed
         public DataSet Get_khadamat_masjed(int id_masjed, string name_khadamat, string kodeng)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@" SELECT * FROM V_khadamat_masjed WHERE ((id_masjed = '{0}')and (name_khadamat LIKE'%{1}%') and (kodeng LIKE'%{2}%')) ", id_masjed, EscapeSql(name_khadamat), EscapeSql(kodeng)), "V_khadamat_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@" SELECT * FROM V_khadamat_masjed WHERE ((id_masjed = '{0}')and (name_khadamat LIKE'%{1}%') and (kodeng LIKE'%{2}%')) ", id_masjed, EscapeSql(name_khadamat), EscapeSql(kodeng)), "V_khadamat_masjed");
             return dataSet;
 
         }
@@ -371,8 +371,8 @@ namespace teltazo.masjed
         public DataSet Get_khadamat_masjed_report(int id_masjed, string name_khadamat, string kodeng,int sry)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@" SELECT * FROM V_khadamat_masjed WHERE ((id_masjed = '{0}')and (name_khadamat LIKE'%{1}%') and (kodeng LIKE'%{2}%')) and (sry ='{3}') ", id_masjed, EscapeSql(name_khadamat), EscapeSql(kodeng),sry), "V_khadamat_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@" SELECT * FROM V_khadamat_masjed WHERE ((id_masjed = '{0}')and (name_khadamat LIKE'%{1}%') and (kodeng LIKE'%{2}%')) and (sry ='{3}') ", id_masjed, EscapeSql(name_khadamat), EscapeSql(kodeng),sry), "V_khadamat_masjed");
             return dataSet;
 
         }
@@ -380,8 +380,8 @@ namespace teltazo.masjed
         public DataSet Get_arkan_masjed_id_arkan_masjed(int id_arkan_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_arkan_masjed WHERE (id_arkan_masjed = '{0}') ", id_arkan_masjed), "T_arkan_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_arkan_masjed WHERE (id_arkan_masjed = '{0}') ", id_arkan_masjed), "T_arkan_masjed");
             return dataSet;
 
         }
@@ -389,23 +389,23 @@ namespace teltazo.masjed
         
         public int Insert_tashalol_masjed(int id_masjed, int mojavez_tashalol_masjed, int v_tashalol_masjed, String name_tashalol_masjed)
         {
-            DBHandler Conn = new DBHandler();
-            int res = 0;
+            DBHandler db = new DBHandler();
+            int id = 0;
 
             String strSql = @"INSERT T_tashalol_masjed (id_masjed,mojavez_tashalol_masjed,v_tashalol_masjed,name_tashalol_masjed) VALUES ('{0}','{1}','{2}','{3}')";
             strSql = string.Format(strSql, id_masjed, mojavez_tashalol_masjed, v_tashalol_masjed, EscapeSql(name_tashalol_masjed));
-            res = Conn.SetData_ReturnId(strSql);
-            return res;
+            id = db.SetData_ReturnId(strSql);
+            return id;
         }
 
         public int aup_tashalol_masjed(int id_tashalol_masjed, int mojavez_tashalol_masjed, int v_tashalol_masjed, String name_tashalol_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_tashalol_masjed  set mojavez_tashalol_masjed='{1}',v_tashalol_masjed='{2}' ,name_tashalol_masjed='{3}' where (id_tashalol_masjed='{0}')";
 
             strSql = string.Format(strSql, id_tashalol_masjed, mojavez_tashalol_masjed, v_tashalol_masjed, EscapeSql(name_tashalol_masjed));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
             return 0;
 
         }
@@ -414,16 +414,16 @@ namespace teltazo.masjed
         public DataSet Get_tashakol_masjed(int id_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_tashakol_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_tashakol_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_tashakol_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_tashakol_masjed");
             return dataSet;
 
         }
         public DataSet Get_tashakol_masjed_idtashakol_masjed(int id_tashalol_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_tashalol_masjed WHERE (id_tashalol_masjed = '{0}') ", id_tashalol_masjed), "T_tashalol_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_tashalol_masjed WHERE (id_tashalol_masjed = '{0}') ", id_tashalol_masjed), "T_tashalol_masjed");
             return dataSet;
 
         }
@@ -434,23 +434,23 @@ namespace teltazo.masjed
         /// </summary>
         public int Insert_khadamat(string kodeng, string name, int no_erae, int no_khedmat, int kargroh, string vahed, string hadeaghal, string hadeaksar, int vazeyat, string tozehat, int nazer_ejraey)
         {
-            DBHandler Conn = new DBHandler();
-            int res = 0;
+            DBHandler db = new DBHandler();
+            int id = 0;
 
             String strSql = @"INSERT T_khadamat (kodeng,  name,  no_erae,  no_khedmat,  kargroh,  vahed,  hadeaghal,  hadeaksar,  vazeyat,  tozehat,nazer_ejraey) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')";
             strSql = string.Format(strSql, EscapeSql(kodeng), EscapeSql(name), no_erae, no_khedmat, kargroh, EscapeSql(vahed), EscapeSql(hadeaghal), EscapeSql(hadeaksar), vazeyat, EscapeSql(tozehat), nazer_ejraey);
-            res = Conn.SetData_ReturnId(strSql);
-            return res;
+            id = db.SetData_ReturnId(strSql);
+            return id;
         }
 
         public int aup_khadamat(int id_khadamat, string kodeng, string name, int no_erae, int no_khedmat, int kargroh, string vahed, string hadeaghal, string hadeaksar, int vazeyat, string tozehat, int nazer_ejraey)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_khadamat  set kodeng='{1}',name='{2}' ,no_erae='{3}',no_khedmat='{4}',kargroh='{5}',vahed='{6}',hadeaghal='{7}',hadeaksar='{8}',vazeyat='{9}',tozehat='{10}',nazer_ejraey='{11}' where (id_khadamat='{0}')";
 
             strSql = string.Format(strSql, id_khadamat, EscapeSql(kodeng), EscapeSql(name), no_erae, no_khedmat, kargroh, EscapeSql(vahed), EscapeSql(hadeaghal), EscapeSql(hadeaksar), vazeyat, EscapeSql(tozehat), nazer_ejraey);
-            Conn.SetData(strSql);
+            db.SetData(strSql);
             return 0;
 
         }
@@ -458,8 +458,8 @@ namespace teltazo.masjed
         public DataSet Get_V_khedmat()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat ORDER BY kodeng ", 0), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat ORDER BY kodeng ", 0), "V_khedmat");
             return dataSet;
 
         }
@@ -470,8 +470,8 @@ namespace teltazo.masjed
         public DataSet Get_V_khedmat_masjed()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat WHERE (vazeyat = '1') ORDER BY kodeng ", 0), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat WHERE (vazeyat = '1') ORDER BY kodeng ", 0), "V_khedmat");
             return dataSet;
 
         }
@@ -479,8 +479,8 @@ namespace teltazo.masjed
         public DataSet Get_V_khedmat_nazer(int nazer_ejraey)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE (nazer_ejraey = '{0}') ORDER BY kodeng", nazer_ejraey), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE (nazer_ejraey = '{0}') ORDER BY kodeng", nazer_ejraey), "V_khedmat");
             return dataSet;
 
         }
@@ -488,48 +488,48 @@ namespace teltazo.masjed
         public DataSet Get_V_khedmat_kargroh(int kargroh)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE (kargroh = '{0}') ORDER BY kodeng", kargroh), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE (kargroh = '{0}') ORDER BY kodeng", kargroh), "V_khedmat");
             return dataSet;
 
         }
         public DataSet Get_V_khedmat_nazer_ejraey_kargroh(int nazer_ejraey, int kargroh)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE ((nazer_ejraey = '{0}')and (kargroh = '{1}')) ORDER BY kodeng", nazer_ejraey, kargroh), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  WHERE ((nazer_ejraey = '{0}')and (kargroh = '{1}')) ORDER BY kodeng", nazer_ejraey, kargroh), "V_khedmat");
             return dataSet;
 
         }
         public DataSet Get_V_khedmat_sherch_name(string name)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  where (name LIKE'%{0}%') ", EscapeSql(name)), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (name LIKE'%{0}%') ", EscapeSql(name)), "V_khedmat");
             return dataSet;
 
         }
         public DataSet Get_V_khedmat_sherch_name_masjed(string name)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  where (name LIKE'%{0}%')and (vazeyat = 1) ", EscapeSql(name)), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (name LIKE'%{0}%')and (vazeyat = 1) ", EscapeSql(name)), "V_khedmat");
             return dataSet;
 
         }
         public DataSet Get_V_khedmat_sherch_kodeng(string name)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') ", EscapeSql(name)), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') ", EscapeSql(name)), "V_khedmat");
             return dataSet;
 
         }
         public DataSet Get_V_khedmat_sherch_kodeng_masjed(string name)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') and (vazeyat = 1) ", EscapeSql(name)), "V_khedmat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') and (vazeyat = 1) ", EscapeSql(name)), "V_khedmat");
             return dataSet;
 
         }
@@ -538,24 +538,24 @@ namespace teltazo.masjed
         public DataSet Get_T_khadamat_id_khadamat(int id_khadamat)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (id_khadamat = '{0}') ", id_khadamat), "T_khadamat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (id_khadamat = '{0}') ", id_khadamat), "T_khadamat");
             return dataSet;
 
         }
         public DataSet all_khedmat()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (vazeyat = '1') ", 0), "T_khadamat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (vazeyat = '1') ", 0), "T_khadamat");
             return dataSet;
 
         }
         public DataSet all_khedmat_id_kargroh(int kargroh)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (kargroh = '{0}') ", kargroh), "T_khadamat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (kargroh = '{0}') ", kargroh), "T_khadamat");
             return dataSet;
 
         }
@@ -565,8 +565,8 @@ namespace teltazo.masjed
         public DataSet Get_grupe_public(int id_gruop_public,int id_chid_public)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_public WHERE (id_gruop_public = '{0}')and(id_chid_public='{1}') ", id_gruop_public, id_chid_public), "T_public");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_public WHERE (id_gruop_public = '{0}')and(id_chid_public='{1}') ", id_gruop_public, id_chid_public), "T_public");
             return dataSet;
 
         }
@@ -585,12 +585,12 @@ namespace teltazo.masjed
             Int64 tedad1 = Convert.ToInt64(tedad);
             Int64 mab_kol = mab1 * tedad1;
 
-            DBHandler Conn = new DBHandler();
-            int res = 0;
+            DBHandler db = new DBHandler();
+            int id = 0;
             String strSql = @"INSERT T_khedmat_masjed (id_masjed,id_khedmat,tedad,mab,vahed,id_vazeyat_darkast,name_khadamat,mab_kol,sal,id_markz_hazeneh,sry,tarekh_eray_khedmat) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')";
             strSql = string.Format(strSql, id_masjed, id_khedmat, tedad, mab, EscapeSql(vahed), id_vazeyat_darkast, EscapeSql(name_khadamat), mab_kol, sal, id_markz_hazeneh, sry, EscapeSql(tarekh_eray_khedmat));
-            res = Conn.SetData_ReturnId(strSql);
-            return res;
+            id = db.SetData_ReturnId(strSql);
+            return id;
 
         }
 
@@ -604,20 +604,20 @@ namespace teltazo.masjed
             Int64 tedad1 = Convert.ToInt64(tedad);
             Int64 mab_kol = mab1 * tedad1;
 
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql = @"update T_khedmat_masjed  set id_khedmat='{1}',tedad='{2}' ,mab='{3}',vahed='{4}',id_vazeyat_darkast='{5}',name_khadamat='{6}',mab_kol='{7}',sal='{8}',id_markz_hazeneh='{9}',sry='{10}',tarekh_eray_khedmat='{11}' where (id_khedmat_masjed='{0}')";
 
             strSql = string.Format(strSql, id_khedmat_masjed, id_khedmat, tedad, mab, EscapeSql(vahed), id_vazeyat_darkast, EscapeSql(name_khadamat), mab_kol, sal, id_markz_hazeneh, sry, EscapeSql(tarekh_eray_khedmat));
-            Conn.SetData(strSql);
+            db.SetData(strSql);
             return 0;
 
         }
         public DataSet Get_T_khedmat_masjed_id_khedmat_masjed(int id_khedmat_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khedmat_masjed WHERE (id_khedmat_masjed = '{0}') ", id_khedmat_masjed), "T_khedmat_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khedmat_masjed WHERE (id_khedmat_masjed = '{0}') ", id_khedmat_masjed), "T_khedmat_masjed");
             return dataSet;
 
         }
@@ -625,8 +625,8 @@ namespace teltazo.masjed
         public DataSet Get_T_khedmat_masjed_id_khedmat(int id_khedmat)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khedmat_masjed WHERE (id_khedmat = '{0}') ", id_khedmat), "T_khedmat_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khedmat_masjed WHERE (id_khedmat = '{0}') ", id_khedmat), "T_khedmat_masjed");
             return dataSet;
 
         }
@@ -638,30 +638,30 @@ namespace teltazo.masjed
         /// </summary>
         public int delete_khedmat(int id_khadamat)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_khadamat WHERE (id_khadamat='{0}')";
             
             strSql1 = string.Format(strSql1, id_khadamat);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
         public int delete_khedmat_masjed(int id_khedmat_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
 
             String strSql1 = @"delete T_khedmat_masjed WHERE (id_khedmat_masjed='{0}')";
 
            
             strSql1 = string.Format(strSql1, id_khedmat_masjed);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             
             return 0;
         }
         public DataSet sum_mab_khedmat_masjed(int id_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM V_sum_mab_khadamat_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_sum_mab_khadamat_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_sum_mab_khadamat_masjed WHERE (id_masjed = '{0}') ", id_masjed), "V_sum_mab_khadamat_masjed");
             return dataSet;
 
         }
@@ -669,16 +669,16 @@ namespace teltazo.masjed
         public DataSet khadamat_T_tashakol(int id_tasakol)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_tashakol WHERE (id_tasakol = '{0}') ", id_tasakol), "T_tashakol");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_tashakol WHERE (id_tasakol = '{0}') ", id_tasakol), "T_tashakol");
             return dataSet;
 
         }
         public DataSet list_khadamat()
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_list_khadamat ", 0), "T_list_khadamat");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_list_khadamat ", 0), "T_list_khadamat");
             return dataSet;
 
         }
@@ -686,8 +686,8 @@ namespace teltazo.masjed
         public DataSet list_T_khadamat_list_child(int id_list_khadamat)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_khadamat_list_child WHERE (id_list_khadamat = '{0}') ", id_list_khadamat), "T_khadamat_list_child");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat_list_child WHERE (id_list_khadamat = '{0}') ", id_list_khadamat), "T_khadamat_list_child");
             return dataSet;
 
         }
@@ -697,8 +697,8 @@ namespace teltazo.masjed
         public DataSet masjed_khedmat(int id_tasakol)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@"SELECT * FROM T_serves WHERE (id_groh = '{0}') ", id_tasakol), "T_serves");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_serves WHERE (id_groh = '{0}') ", id_tasakol), "T_serves");
             return dataSet;
 
         }
@@ -708,20 +708,20 @@ namespace teltazo.masjed
         /// </summary>
         public int delete_T_arkan_masjed(int id_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_arkan_masjed WHERE (id_masjed='{0}')";
 
             strSql1 = string.Format(strSql1, id_masjed);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
         public int delete_T_tashalol_masjed(int id_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_tashalol_masjed WHERE (id_masjed='{0}')";
 
             strSql1 = string.Format(strSql1, id_masjed);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
         /// <summary>
@@ -730,11 +730,11 @@ namespace teltazo.masjed
         /// </summary>
         public int delete_T_masjed(int id_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_masjed WHERE (id_masjed='{0}')";
 
             strSql1 = string.Format(strSql1, id_masjed);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
         /// <summary>
@@ -743,28 +743,28 @@ namespace teltazo.masjed
         /// </summary>
         public int delete_T_tashakol(int kod_masjed)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_tashakol WHERE (kod_masjed='{0}')";
 
             strSql1 = string.Format(strSql1, kod_masjed);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
         public int delete_T_tashakol_idtashakol(int id_tasakol)
         {
-            DBHandler Conn = new DBHandler();
+            DBHandler db = new DBHandler();
             String strSql1 = @"delete T_tashakol WHERE (id_tasakol='{0}')";
 
             strSql1 = string.Format(strSql1, id_tasakol);
-            Conn.SetData(strSql1);
+            db.SetData(strSql1);
             return 0;
         }
 
         public DataSet Get_soratjalase_mali_masjed(int id_masjed)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@" SELECT * FROM V_soratjalase_mali_masjed WHERE ((id_masjed = '{0}')) ", id_masjed), "V_soratjalase_mali_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@" SELECT * FROM V_soratjalase_mali_masjed WHERE ((id_masjed = '{0}')) ", id_masjed), "V_soratjalase_mali_masjed");
             return dataSet;
 
         }
@@ -775,8 +775,8 @@ namespace teltazo.masjed
         public DataSet Get_soratjalase_mali_masjed_report(int id_masjed, int sry)
         {
             DataSet dataSet = new DataSet();
-            DBHandler Conn = new DBHandler();
-            dataSet = Conn.GetData(String.Format(@" SELECT * FROM V_soratjalase_mali_masjed WHERE (id_masjed = '{0}') and (sry = '{1}') ", id_masjed, sry), "V_soratjalase_mali_masjed");
+            DBHandler db = new DBHandler();
+            dataSet = db.GetData(String.Format(@" SELECT * FROM V_soratjalase_mali_masjed WHERE (id_masjed = '{0}') and (sry = '{1}') ", id_masjed, sry), "V_soratjalase_mali_masjed");
             return dataSet;
 
         }

@@ -14,7 +14,7 @@ namespace teltazo.modereyat
 
             DataSet ds;
             ds = new DataSet();
-            DBHandler DBHandler = new DBHandler();
+            DBHandler db = new DBHandler();
 
 
 
@@ -22,7 +22,7 @@ namespace teltazo.modereyat
             string query = String.Format(@"SELECT * FROM T_saderkonandeh_mojavez WHERE (id_saderkonandeh_mojavez > '1')", 0);
 
 
-            ds = DBHandler.GetData(query, "T_saderkonandeh_mojavez");
+            ds = db.GetData(query, "T_saderkonandeh_mojavez");
 
 
 
@@ -31,7 +31,7 @@ namespace teltazo.modereyat
 
         public int Insert_T_saderkonandeh_mojavez(string name_saderkonandeh_mojavez   ,int active)
         {
-            DBHandler DBHandler = new DBHandler();
+            DBHandler db = new DBHandler();
 
 
             int id_saderkonandeh_mojavez = 0;
@@ -43,14 +43,14 @@ namespace teltazo.modereyat
 
 
 
-            id_saderkonandeh_mojavez = DBHandler.SetData_ReturnId(query);
+            id_saderkonandeh_mojavez = db.SetData_ReturnId(query);
 
             return id_saderkonandeh_mojavez;
         }
 
         public int aup_T_saderkonandeh_mojavez(int id_saderkonandeh_mojavez, string name_saderkonandeh_mojavez, int active)
         {
-            DBHandler DBHandler = new DBHandler();
+            DBHandler db = new DBHandler();
 
 
 
@@ -60,7 +60,7 @@ namespace teltazo.modereyat
             // {0} is the id, {1} the escaped name and {2} active. The method always returns 0.
             query = string.Format(@"update T_saderkonandeh_mojavez  set name_saderkonandeh_mojavez='{1}',active='{2}' where (id_saderkonandeh_mojavez='{0}')", id_saderkonandeh_mojavez, name_saderkonandeh_mojavez == null ? null : MySqlHelper.EscapeString(name_saderkonandeh_mojavez), active);
 
-            DBHandler.SetData(query);
+            db.SetData(query);
 
             return 0;
         }

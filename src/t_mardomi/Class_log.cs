@@ -11,17 +11,16 @@ namespace teltazo.t_mardomi
         public int Insert_log(int kod, string prosses)
         {
             DBHandler dBHandler = new DBHandler();
-            int x = 0;
-            int y = 0;
+            int id = 0;
             string sql_insert = @"INSERT T_log ( id_karbar,  kod,  tim,  prosses,saat) VALUES ('{0}','{1}','{2}','{3}','{4}')";
             string sql_insert_time = @"INSERT T_log_time ( id_karbar,  kod,  tim,  prosses,saat) VALUES ('{0}','{1}','{2}','{3}','{4}')";
             // Both statements share one date and time source, so the two rows match apart from
             // calls that straddle a clock tick.
-            sql_insert = string.Format(sql_insert, pablic_moteghayer.id_karbar, kod, pablic_moteghayer.Get_tarekh_samsi(), Quote(prosses), pablic_moteghayer.Get_saat()); ;
-            sql_insert_time = string.Format(sql_insert_time, pablic_moteghayer.id_karbar, kod, pablic_moteghayer.Get_tarekh_samsi(), Quote(prosses), pablic_moteghayer.Get_saat()); ;
-            x = dBHandler.SetData_ReturnId(sql_insert);
-            y = dBHandler.SetData_ReturnId(sql_insert_time);
-            return x;
+            sql_insert = string.Format(sql_insert, pablic_moteghayer.id_karbar, kod, pablic_moteghayer.Get_tarekh_samsi(), Quote(prosses), pablic_moteghayer.Get_saat());
+            sql_insert_time = string.Format(sql_insert_time, pablic_moteghayer.id_karbar, kod, pablic_moteghayer.Get_tarekh_samsi(), Quote(prosses), pablic_moteghayer.Get_saat());
+            id = dBHandler.SetData_ReturnId(sql_insert);
+            dBHandler.SetData_ReturnId(sql_insert_time);
+            return id;
         }
         /// <summary>
         /// Clears only T_log_time for the user; T_log rows stay. Always returns 0.

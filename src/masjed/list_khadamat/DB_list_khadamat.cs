@@ -38,13 +38,13 @@ namespace teltazo.masjed.list_khadamat
         public int Insert_list_khadamat(string name_list_khadamat)
         {
             DBHandler dbInsert = new DBHandler();
-            int status = 0;
+            int id = 0;
             string Query = string.Format("INSERT T_list_khadamat (name_list_khadamat) VALUES ('{0}')",
                 Escape(name_list_khadamat));
             // Returns whatever SetData_ReturnId yields for the insert, which callers can use as
             // the new list's id.
-            status = dbInsert.SetData_ReturnId(Query);
-            return status;
+            id = dbInsert.SetData_ReturnId(Query);
+            return id;
         }
 
 
@@ -100,14 +100,14 @@ namespace teltazo.masjed.list_khadamat
             Int64 mab_kol = mab2 * tedad2;
 
             DBHandler dbInsert = new DBHandler();
-            int status = 0;
+            int id = 0;
             // The stored total mab_kol is always computed here from tedad and mab, never taken
             // from the caller, so it stays equal to their product for each row written through
             // this class.
             string Query = string.Format("INSERT T_khadamat_list_child (id_list_khadamat,id_khedmat,tedad,mab,vahed,id_vazeyat_darkast,name_khadamat,mab_kol,sal,id_markz_hazeneh,tarekh_eray_khedmat) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')",
             id_list_khadamat , id_khedmat , tedad , mab, Escape(vahed), id_vazeyat_darkast , Escape(name_khadamat) ,mab_kol ,  sal, id_markz_hazeneh ,  Escape(tarekh_eray_khedmat));
-            status = dbInsert.SetData_ReturnId(Query);
-            return status;
+            id = dbInsert.SetData_ReturnId(Query);
+            return id;
         }
 
 
