@@ -39,7 +39,7 @@ namespace teltazo
             DataSet ds = new DataSet();
             DBHandler DB = new DBHandler();
 
-            ds = DB.GetData(string.Format("SELECT * FROM V_karbar WHERE (condition_karbar = '1')" , 0), "V_karbar");
+            ds = DB.GetData(string.Format("SELECT * FROM V_karbar WHERE (condition_karbar = '1')"), "V_karbar");
             return ds;
         }
 

@@ -47,7 +47,7 @@ namespace teltazo.eftari
 
             DBHandler db = new DBHandler();
 
-            myDataSet = db.GetData(string.Format("SELECT * FROM T_grop_eftari ", 0), "T_grop_eftari");
+            myDataSet = db.GetData(string.Format("SELECT * FROM T_grop_eftari "), "T_grop_eftari");
             return myDataSet;
         }
         public int Insert_T_toze_eftari(int no_darkhast, string shomareh_nameh, string trarekh_nameh, int taeydkonandeh, string mahal_tozeh, string rabet_tozeh, string tel_rabet_tozeh, int tedad_eftari, 
@@ -132,7 +132,7 @@ namespace teltazo.eftari
 
             DBHandler db = new DBHandler();
 
-            myDataSet = db.GetData(string.Format("SELECT * FROM V_amar_etekaf ", 0), "V_amar_etekaf");
+            myDataSet = db.GetData(string.Format("SELECT * FROM V_amar_etekaf "), "V_amar_etekaf");
             return myDataSet;
         }
         public DataSet V_sum_kol_eftari()
@@ -142,7 +142,7 @@ namespace teltazo.eftari
 
             DBHandler db = new DBHandler();
 
-            myDataSet = db.GetData(string.Format("SELECT * FROM V_sum_kol_eftari ", 0), "V_sum_kol_eftari");
+            myDataSet = db.GetData(string.Format("SELECT * FROM V_sum_kol_eftari "), "V_sum_kol_eftari");
             return myDataSet;
         }
 

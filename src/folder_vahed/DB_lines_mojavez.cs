@@ -11,7 +11,7 @@ namespace teltazo.folder_vahed
         {
             System.Data.DataSet ds = new System.Data.DataSet();
             DBHandler dB = new DBHandler();
-            ds = dB.GetData(String.Format("SELECT * FROM T_saderkonandeh_mojavez  WHERE active= '1'", active), "T_saderkonandeh_mojavez");
+            ds = dB.GetData(String.Format("SELECT * FROM T_saderkonandeh_mojavez  WHERE active= '1'"), "T_saderkonandeh_mojavez");
             return ds;
         }
         /// <summary>

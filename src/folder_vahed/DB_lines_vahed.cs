@@ -22,9 +22,7 @@ namespace teltazo.folder_vahed
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
 
-            // The format has no placeholder, so the 0 argument has no effect.
-            ds = db.GetData(String.Format("SELECT * FROM V_list_blok  "
-                , 0)
+            ds = db.GetData(String.Format("SELECT * FROM V_list_blok  ")
                 , "T_vahed");
 
 

@@ -316,7 +316,7 @@ namespace teltazo.folder_vahed
             {
                 // Type 0 prints only groups whose no_tashakol is '1' or '2', newest id first. A
                 // specific type is printed without an ORDER BY.
-                a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol where (no_tashakol='1')or (no_tashakol='2') ORDER BY id_tasakol DESC", 0), con);
+                a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol where (no_tashakol='1')or (no_tashakol='2') ORDER BY id_tasakol DESC"), con);
                 a.Fill(tic_sql);
             }
             else

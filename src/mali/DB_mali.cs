@@ -133,21 +133,18 @@ namespace teltazo.mali
             _Data = Db.GetData(string.Format("SELECT * FROM V_sum_sanad  WHERE (id_vahed = '{0}')", id_vahed), "V_sum_sanad");
             return _Data;
         }
-        /// <summary>
-        /// The 0 argument has no placeholder to fill, so the query text is fixed.
-        /// </summary>
         public DataSet Get_V_sum_sanad_all()
         {
             DataSet _Data = new DataSet();
             DBHandler Db = new DBHandler();
-            _Data = Db.GetData(string.Format("SELECT * FROM V_sum_vahed_all  ", 0), "V_sum_vahed_all");
+            _Data = Db.GetData(string.Format("SELECT * FROM V_sum_vahed_all  "), "V_sum_vahed_all");
             return _Data;
         }
         public DataSet Get_sum_sanad_all_all()
         {
             DataSet _Data = new DataSet();
             DBHandler Db = new DBHandler();
-            _Data = Db.GetData(string.Format("SELECT * FROM V_sum_all_vahed  ", 0), "V_sum_all_vahed");
+            _Data = Db.GetData(string.Format("SELECT * FROM V_sum_all_vahed  "), "V_sum_all_vahed");
             return _Data;
         }
     }

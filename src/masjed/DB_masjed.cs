@@ -29,9 +29,7 @@ namespace teltazo.masjed
             // Everyone else sees only their own region plus the rows with tag '0'.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.id_markaz_hazeneh == 2))
             {
-                // The extra argument 0 is never referenced by the format string. It is harmless,
-                // but it means this query cannot filter on anything passed in.
-                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ",0 ), "T_markaz_hazeneh"); 
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh "), "T_markaz_hazeneh"); 
             }
             else
             {
@@ -52,7 +50,7 @@ namespace teltazo.masjed
             // does not apply tag_1.
             if ((pablic_moteghayer.id_karbar == 1) || (pablic_moteghayer.id_markaz_hazeneh == 2))
             {
-                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (tag_1 = '1')", 0), "T_markaz_hazeneh");
+                dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE (tag_1 = '1')"), "T_markaz_hazeneh");
             }
             else
             {
@@ -72,14 +70,13 @@ namespace teltazo.masjed
         }
 
         /// <summary>
-        /// The result does not depend on the user's rights. The id_markaz_hazeneh argument is
-        /// passed but never placed in the query.
+        /// The result does not depend on the user's rights.
         /// </summary>
         public DataSet Get_mantaghe_all()
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE  (tag = '0') or (tag = '1')", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh WHERE  (tag = '0') or (tag = '1')"), "T_markaz_hazeneh");
             return dataSet;
 
         }
@@ -90,7 +87,7 @@ namespace teltazo.masjed
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh ", pablic_moteghayer.id_markaz_hazeneh), "T_markaz_hazeneh");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_markaz_hazeneh "), "T_markaz_hazeneh");
             return dataSet;
 
         }
@@ -459,7 +456,7 @@ namespace teltazo.masjed
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat ORDER BY kodeng ", 0), "V_khedmat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat ORDER BY kodeng "), "V_khedmat");
             return dataSet;
 
         }
@@ -471,7 +468,7 @@ namespace teltazo.masjed
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat WHERE (vazeyat = '1') ORDER BY kodeng ", 0), "V_khedmat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat WHERE (vazeyat = '1') ORDER BY kodeng "), "V_khedmat");
             return dataSet;
 
         }
@@ -547,7 +544,7 @@ namespace teltazo.masjed
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (vazeyat = '1') ", 0), "T_khadamat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_khadamat WHERE (vazeyat = '1') "), "T_khadamat");
             return dataSet;
 
         }
@@ -678,7 +675,7 @@ namespace teltazo.masjed
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM T_list_khadamat ", 0), "T_list_khadamat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM T_list_khadamat "), "T_list_khadamat");
             return dataSet;
 
         }

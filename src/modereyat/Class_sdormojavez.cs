@@ -19,7 +19,7 @@ namespace teltazo.modereyat
 
 
             // Only rows with an id above 1 are listed.
-            string query = String.Format(@"SELECT * FROM T_saderkonandeh_mojavez WHERE (id_saderkonandeh_mojavez > '1')", 0);
+            string query = String.Format(@"SELECT * FROM T_saderkonandeh_mojavez WHERE (id_saderkonandeh_mojavez > '1')");
 
 
             ds = db.GetData(query, "T_saderkonandeh_mojavez");

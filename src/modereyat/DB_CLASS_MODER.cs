@@ -63,7 +63,7 @@ namespace teltazo.modereyat
             DBHandler db = new DBHandler();
             // Whole view with no filter, ordered by occasion, then contractor, then service type,
             // so rows for the same occasion come out next to each other.
-            ds = db.GetData(string.Format("SELECT * FROM V_moderyat_monasebat ORDER BY monasebat,id_pymankar,id_onvan_pymankar", 0), "V_moderyat_monasebat");
+            ds = db.GetData(string.Format("SELECT * FROM V_moderyat_monasebat ORDER BY monasebat,id_pymankar,id_onvan_pymankar"), "V_moderyat_monasebat");
             return ds;
         }
 
@@ -131,9 +131,8 @@ namespace teltazo.modereyat
         {
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
-            // Leaves out the occasions whose id_monasebat is 1 or 4. The 0 argument is unused
-            // because the text has no {0}.
-            ds = db.GetData(string.Format("SELECT * FROM V_monasebat_select WHERE (id_monasebat !=  '1')and (id_monasebat != '4')", 0), "V_monasebat_select");
+            // Leaves out the occasions whose id_monasebat is 1 or 4.
+            ds = db.GetData(string.Format("SELECT * FROM V_monasebat_select WHERE (id_monasebat !=  '1')and (id_monasebat != '4')"), "V_monasebat_select");
             return ds;
         }
         public int Insert_monasebat(string onvan, int condition)
@@ -164,9 +163,8 @@ namespace teltazo.modereyat
         {
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
-            // Same filter as Get_V_nazer_select_karbar but with no region restriction. The
-            // trailing 0 has no placeholder, so string.Format ignores it.
-            ds = db.GetData(string.Format("SELECT * FROM V_nazer WHERE (id_masol !=  '1')and (vazeyat = '1')", 0), "V_nazer");
+            // Same filter as Get_V_nazer_select_karbar but with no region restriction.
+            ds = db.GetData(string.Format("SELECT * FROM V_nazer WHERE (id_masol !=  '1')and (vazeyat = '1')"), "V_nazer");
             return ds;
         }
 
@@ -204,7 +202,7 @@ namespace teltazo.modereyat
         {
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
-            ds = db.GetData(string.Format("SELECT * FROM V_tashakol_mantaghe_monasebat", 0), "V_tashakol_mantaghe_monasebat");
+            ds = db.GetData(string.Format("SELECT * FROM V_tashakol_mantaghe_monasebat"), "V_tashakol_mantaghe_monasebat");
             return ds;
         }
         public DataSet V_tashakol_mantaghe_monasebat_mantaghe(int mantagh_shahrdari)
@@ -260,8 +258,8 @@ namespace teltazo.modereyat
         {
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
-            // Unfiltered detail report under the same table name. The 0 argument is ignored.
-            ds = db.GetData(string.Format("SELECT * FROM V_tashakol_mantaghe_monasebat_jozeyat  ", 0), "V_tashakol_mantaghe_monasebat");
+            // Unfiltered detail report under the same table name.
+            ds = db.GetData(string.Format("SELECT * FROM V_tashakol_mantaghe_monasebat_jozeyat  "), "V_tashakol_mantaghe_monasebat");
             return ds;
         }
 

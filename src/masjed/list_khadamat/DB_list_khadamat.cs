@@ -29,7 +29,7 @@ namespace teltazo.masjed.list_khadamat
             DataSet dsShow = new DataSet();
             DBHandler dbShow = new DBHandler();
             dsShow = dbShow.GetData
-               (string.Format("SELECT * FROM T_list_khadamat ", 0), "T_list_khadamat");
+               (string.Format("SELECT * FROM T_list_khadamat "), "T_list_khadamat");
             return dsShow;
         }
 
