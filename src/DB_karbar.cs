@@ -165,12 +165,12 @@ namespace teltazo
         }
 
 
-        public DataSet Get_karbar_id(int id_tanzemat)
+        public DataSet Get_karbar_id(int id_karbar)
         {
             DataSet ds = new DataSet();
             DBHandler DB = new DBHandler();
 
-            ds = DB.GetData(string.Format("SELECT * FROM T_karbar WHERE (id_karbar = '{0}') ", id_tanzemat), "T_karbar");
+            ds = DB.GetData(string.Format("SELECT * FROM T_karbar WHERE (id_karbar = '{0}') ", id_karbar), "T_karbar");
             return ds;
         }
 
@@ -188,13 +188,13 @@ namespace teltazo
 
 
 
-        public DataSet Get_tanzemat(int id_karbar)
+        public DataSet Get_tanzemat(int id_tanzemat)
         {
 
             DataSet ds = new DataSet();
             DBHandler DB = new DBHandler();
 
-            ds = DB.GetData(string.Format("SELECT * FROM T_tanzemat WHERE (id_tanzemat = '{0}') ", id_karbar), "T_tanzemat");
+            ds = DB.GetData(string.Format("SELECT * FROM T_tanzemat WHERE (id_tanzemat = '{0}') ", id_tanzemat), "T_tanzemat");
             return ds;
         }
 

@@ -47,11 +47,11 @@ namespace teltazo.folder_vahed
         /// <summary>
         /// Leaves out the owner being edited, so its own active row does not block saving it.
         /// </summary>
-        public System.Data.DataSet chek_malek_edit(int id_vahed, int id_skan)
+        public System.Data.DataSet chek_malek_edit(int id_vahed, int id_malek)
         {
             System.Data.DataSet ds = new System.Data.DataSet();
             DBHandler dB = new DBHandler();
-            ds = dB.GetData(String.Format("SELECT * FROM T_malek  WHERE (id_vahed = '{0}')and(id_malek != '{1}')and(vazeyat= '1')", id_vahed, id_skan), "T_malek");
+            ds = dB.GetData(String.Format("SELECT * FROM T_malek  WHERE (id_vahed = '{0}')and(id_malek != '{1}')and(vazeyat= '1')", id_vahed, id_malek), "T_malek");
             return ds;
         }
         public System.Data.DataSet chek_malek(int id_malek)

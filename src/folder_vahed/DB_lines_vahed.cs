@@ -41,15 +41,12 @@ namespace teltazo.folder_vahed
 
             return ds;
         }
-        /// <summary>
-        /// The parameter is matched against id_vahed, not id_blok.
-        /// </summary>
-        public DataSet Get_V_list_blok_id_vahed_vahed(int id_blok)
+        public DataSet Get_V_list_blok_id_vahed_vahed(int id_vahed)
         {
             DataSet ds = new DataSet();
             DBHandler db = new DBHandler();
 
-            ds = db.GetData(String.Format("SELECT * FROM V_list_blok  WHERE (id_vahed = '{0}')", id_blok)
+            ds = db.GetData(String.Format("SELECT * FROM V_list_blok  WHERE (id_vahed = '{0}')", id_vahed)
                 , "V_list_blok");
 
 

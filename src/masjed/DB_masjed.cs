@@ -514,19 +514,19 @@ namespace teltazo.masjed
             return dataSet;
 
         }
-        public DataSet Get_V_khedmat_sherch_kodeng(string name)
+        public DataSet Get_V_khedmat_sherch_kodeng(string kodeng)
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') ", EscapeSql(name)), "V_khedmat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') ", EscapeSql(kodeng)), "V_khedmat");
             return dataSet;
 
         }
-        public DataSet Get_V_khedmat_sherch_kodeng_masjed(string name)
+        public DataSet Get_V_khedmat_sherch_kodeng_masjed(string kodeng)
         {
             DataSet dataSet = new DataSet();
             DBHandler db = new DBHandler();
-            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') and (vazeyat = 1) ", EscapeSql(name)), "V_khedmat");
+            dataSet = db.GetData(String.Format(@"SELECT * FROM V_khedmat  where (kodeng LIKE'%{0}%') and (vazeyat = 1) ", EscapeSql(kodeng)), "V_khedmat");
             return dataSet;
 
         }
