@@ -64,12 +64,7 @@ namespace teltazo
         {
             System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
 
-            string miladi = f;
-            string[] miladiGir = miladi.Split('/');
-
-            int ssss = Convert.ToInt32(miladiGir[0]);
-            int mmmm = Convert.ToInt32(miladiGir[1]);
-            int dddd = Convert.ToInt32(miladiGir[2]);
+            string[] miladiGir = f.Split('/');
 
             DateTime tarikhMiladiyePorsAz =
              pc.ToDateTime(int.Parse(miladiGir[0])
@@ -108,27 +103,18 @@ namespace teltazo
             System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
 
 
-            string miladi = f;
-            string[] miladiGir = miladi.Split('/');
+            string[] miladiGir = f.Split('/');
 
-            int ssss = Convert.ToInt32(miladiGir[0]);
-            int mmmm = Convert.ToInt32(miladiGir[1]);
-            int dddd = Convert.ToInt32(miladiGir[2]);
-
-            DateTime now;
-            DateTime endDate;
             DateTime tarikhMiladiyePorsAz =
                  pc.ToDateTime(int.Parse(miladiGir[0])
                  , int.Parse(miladiGir[1])
                                      , int.Parse(miladiGir[2]), 0, 0, 0, 0);
-            now = tarikhMiladiyePorsAz;
 
-            endDate = DateTime.Now;
+            DateTime today = DateTime.Now;
             // Dropping the time of day keeps the difference a whole number of days.
-            endDate = new DateTime(endDate.Year, endDate.Month, endDate.Day);
+            today = new DateTime(today.Year, today.Month, today.Day);
 
-            string endtat = (now - endDate).TotalDays.ToString();
-            return endtat;
+            return (tarikhMiladiyePorsAz - today).TotalDays.ToString();
         }
 
         /// <summary>
