@@ -73,14 +73,13 @@ namespace teltazo.eftari
         {
             try
             {
-                int r = e.RowIndex;
                 // The key comes from the hidden id_grop_eftari column and is stored in
                 // pablic_moteghayer before the detail window opens.
-                pablic_moteghayer.id_grup_eftari = Convert.ToInt32(dataGridViewX1.Rows[r].Cells["id_grop_eftari"].Value.ToString());
+                pablic_moteghayer.id_grup_eftari = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_grop_eftari"].Value.ToString());
 
-                amar_grouh class_en = new amar_grouh();
-                class_en.ShowDialog();  
-                class_en.Dispose();
+                amar_grouh frm = new amar_grouh();
+                frm.ShowDialog();  
+                frm.Dispose();
             }
             catch
             {

@@ -47,8 +47,8 @@ namespace teltazo.folder_vahed
      
         DB_lines_tanzemat db_tanzemat = new DB_lines_tanzemat();
         DB_lines_vahed db_vahed = new DB_lines_vahed();
-        DB_lines_tashakol db_DB_lines_tashakol = new DB_lines_tashakol();
-        DB_lines_mojavez db_DB_lines_mojavez = new DB_lines_mojavez();
+        DB_lines_tashakol db_tashakol = new DB_lines_tashakol();
+        DB_lines_mojavez db_mojavez = new DB_lines_mojavez();
         // True while one filter clears the other boxes, so that their handlers do not reload the
         // grid and clear the box being typed in.
         bool khali_kardan = false;
@@ -63,7 +63,7 @@ namespace teltazo.folder_vahed
         {
            
 
-            comboBoxEx1.DataSource = db_DB_lines_mojavez.no_mojavez(10).Tables[0];
+            comboBoxEx1.DataSource = db_mojavez.no_mojavez(10).Tables[0];
 
             comboBoxEx1.DisplayMember = "name_public";
             comboBoxEx1.ValueMember = "id_chid_public";
@@ -72,7 +72,7 @@ namespace teltazo.folder_vahed
         }
         private void get_nomojavez_tashakol(int id_no)
         {
-            dataGridViewX1.DataSource = db_DB_lines_tashakol.select_no_tashakol(id_no).Tables[0];
+            dataGridViewX1.DataSource = db_tashakol.select_no_tashakol(id_no).Tables[0];
 
             // Row colours are set on each row, so striping must run again after every rebind. Rows
             // 0, 2 and 4 get the tint.
@@ -92,14 +92,14 @@ namespace teltazo.folder_vahed
                // A blank or non-numeric code makes ToInt32 throw, and the catch loads the full
                // unfiltered list, so clearing the code box shows every group. The name box is
                // cleared only when the code parsed.
-               dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_id(Convert.ToInt32(textBoxX1.Text)).Tables[0];
+               dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_id(Convert.ToInt32(textBoxX1.Text)).Tables[0];
                khali_kardan = true;
                textBoxX2.Text = "";
                khali_kardan = false;
            }
            catch 
            {
-               dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol().Tables[0];
+               dataGridViewX1.DataSource = db_tashakol.select_all_tashakol().Tables[0];
            }
 
             foreach (DataGridViewRow rows in dataGridViewX1.Rows)
@@ -115,14 +115,14 @@ namespace teltazo.folder_vahed
         {
             try
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_name(textBoxX2.Text).Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_name(textBoxX2.Text).Tables[0];
                 khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX4.Text = ""; textBoxX3.Text = "";
                 khali_kardan = false;
             }
             catch
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol().Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol().Tables[0];
             }
 
             foreach (DataGridViewRow rows in dataGridViewX1.Rows)
@@ -138,14 +138,14 @@ namespace teltazo.folder_vahed
         {
             try
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_name_masol(textBoxX4.Text).Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_name_masol(textBoxX4.Text).Tables[0];
                 khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX2.Text = ""; textBoxX3.Text = "";
                 khali_kardan = false;
             }
             catch
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol().Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol().Tables[0];
             }
 
             foreach (DataGridViewRow rows in dataGridViewX1.Rows)
@@ -161,14 +161,14 @@ namespace teltazo.folder_vahed
         {
             try
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_kodmeli_masol(textBoxX3.Text).Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_kodmeli_masol(textBoxX3.Text).Tables[0];
                 khali_kardan = true;
                 textBoxX1.Text = ""; textBoxX2.Text = ""; textBoxX4.Text = "";
                 khali_kardan = false;
             }
             catch
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol().Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol().Tables[0];
             }
 
             foreach (DataGridViewRow rows in dataGridViewX1.Rows)
@@ -196,7 +196,7 @@ namespace teltazo.folder_vahed
             f.ShowDialog();
             f.Dispose();
         }
-        private void vahed_Shown(object sender, EventArgs e)
+        private void t_all_Shown(object sender, EventArgs e)
         {
           
            
@@ -250,10 +250,9 @@ namespace teltazo.folder_vahed
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try{
-                 int rowindex = e.RowIndex;
                  // The id is read from the hidden id_tasakol column. A null value throws, and the
                  // catch then skips opening the dialog.
-                 pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_tasakol"].Value.ToString());
+                 pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_tasakol"].Value.ToString());
 
                  tashakol f = new tashakol();
                  f.Form11Properties = this;
@@ -929,7 +928,7 @@ namespace teltazo.folder_vahed
             this.Name = "t_all";
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "vahed";
-            this.Shown += new EventHandler(this.vahed_Shown);
+            this.Shown += new EventHandler(this.t_all_Shown);
             this.panelEx1.ResumeLayout(false);
             this.panelEx3.ResumeLayout(false);
             this.panelEx4.ResumeLayout(false);

@@ -42,8 +42,8 @@ namespace teltazo.folder_vahed
         private ButtonX buttonX2;
         private ButtonX buttonX3;
 
-        DB_lines_tashakol db_DB_lines_tashakol = new DB_lines_tashakol();
-        DB_lines_mojavez db_DB_lines_mojavez = new DB_lines_mojavez();
+        DB_lines_tashakol db_tashakol = new DB_lines_tashakol();
+        DB_lines_mojavez db_mojavez = new DB_lines_mojavez();
         DB_karbar db_karbar = new DB_karbar();
         masjed.DB_masjed db_masjed = new masjed.DB_masjed();
 
@@ -68,7 +68,7 @@ namespace teltazo.folder_vahed
 
         private void tashakol_Shown(object sender, EventArgs e)
         {
-            comboBoxEx1.DataSource = db_DB_lines_mojavez.no_mojavez(10).Tables[0];
+            comboBoxEx1.DataSource = db_mojavez.no_mojavez(10).Tables[0];
             comboBoxEx1.DisplayMember = "name_public";
             comboBoxEx1.ValueMember = "id_chid_public";
             comboBoxEx2.DataSource = db_karbar.Get_markaz_hazeneh().Tables[0];
@@ -117,12 +117,12 @@ namespace teltazo.folder_vahed
             if (labelX1.Text == "")
             {
                 // The new id goes into labelX1, so a second save updates this record.
-                labelX1.Text = db_DB_lines_tashakol.Insert_tashakol(textBoxX1.Text, no_tashakol, textBoxX2.Text, textBoxX3.Text, textBoxX4.Text, textBoxX5.Text, textBoxX6.Text, mantaghe, textBoxX7.Text).ToString();
+                labelX1.Text = db_tashakol.Insert_tashakol(textBoxX1.Text, no_tashakol, textBoxX2.Text, textBoxX3.Text, textBoxX4.Text, textBoxX5.Text, textBoxX6.Text, mantaghe, textBoxX7.Text).ToString();
                 MessageBox.Show("یک رکورد اضافه شد");
             }
             else
             {
-                db_DB_lines_tashakol.aup_tashakol(Convert.ToInt32(labelX1.Text), textBoxX1.Text, no_tashakol, textBoxX2.Text, textBoxX3.Text, textBoxX4.Text, textBoxX5.Text, textBoxX6.Text, mantaghe, textBoxX7.Text);
+                db_tashakol.aup_tashakol(Convert.ToInt32(labelX1.Text), textBoxX1.Text, no_tashakol, textBoxX2.Text, textBoxX3.Text, textBoxX4.Text, textBoxX5.Text, textBoxX6.Text, mantaghe, textBoxX7.Text);
                 MessageBox.Show("یک رکورد ویرایش شد");
             }
             form_record();

@@ -89,8 +89,7 @@ namespace teltazo.masjed
         {
             try
             {
-                int rowindex = e.RowIndex;
-                pablic_moteghayer.id_khadamat = Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_khadamat"].Value.ToString());
+                pablic_moteghayer.id_khadamat = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_khadamat"].Value.ToString());
                 using (khedmat_new f = new khedmat_new { Form11Properties_khedmat = this }) f.ShowDialog();
             }
             catch

@@ -231,11 +231,10 @@ namespace teltazo.masjed
         {
             try
             {
-                int currentRowIndex = e.RowIndex;
                 // The key is read from the hidden id_masjed column by name. Hiding the column is
                 // fine, but renaming or removing it makes the click do nothing, because the catch
                 // swallows the error.
-                pablic_moteghayer.id_masjed_form = Convert.ToInt32(this.dataGridViewX1.Rows[currentRowIndex].Cells["id_masjed"].Value.ToString());
+                pablic_moteghayer.id_masjed_form = Convert.ToInt32(this.dataGridViewX1.Rows[e.RowIndex].Cells["id_masjed"].Value.ToString());
                 using (masjed_form f = new masjed_form { Form11Properties_m = this }) f.ShowDialog();
             }
             catch

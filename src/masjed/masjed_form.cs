@@ -180,8 +180,7 @@ namespace teltazo.masjed
         {
             try
             {
-                int rowindex = e.RowIndex;
-                open_tashakol(Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_tashalol_masjed"].Value.ToString()));
+                open_tashakol(Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_tashalol_masjed"].Value.ToString()));
             }
             catch
             {

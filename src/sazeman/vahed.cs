@@ -40,21 +40,21 @@ namespace teltazo.sazeman
             InitializeComponent();
         }
         teltazo.DB_lines_tanzemat db_tanzemat=new DB_lines_tanzemat();
-        teltazo.folder_vahed.DB_lines_tashakol db_DB_lines_tashakol = new folder_vahed.DB_lines_tashakol();
+        teltazo.folder_vahed.DB_lines_tashakol db_tashakol = new folder_vahed.DB_lines_tashakol();
         
-        teltazo.folder_vahed.DB_lines_mojavez db_DB_lines_mojavez = new folder_vahed.DB_lines_mojavez();
+        teltazo.folder_vahed.DB_lines_mojavez db_mojavez = new folder_vahed.DB_lines_mojavez();
 
         private void com_blok()
         {
             // Loads the permit types for group 10. Items are shown by name_public and keyed by
             // id_chid_public.
-            comboBoxEx1.DataSource = db_DB_lines_mojavez.no_mojavez(10).Tables[0];
+            comboBoxEx1.DataSource = db_mojavez.no_mojavez(10).Tables[0];
             comboBoxEx1.DisplayMember = "name_public";
             comboBoxEx1.ValueMember = "id_chid_public";
         }
         private void get_nomojavez_tashakol(int id_no)
         {
-            dataGridViewX1.DataSource = db_DB_lines_tashakol.select_no_tashakol(id_no).Tables[0];
+            dataGridViewX1.DataSource = db_tashakol.select_no_tashakol(id_no).Tables[0];
             foreach (DataGridViewRow myrow in dataGridViewX1.Rows)
             {
                 // Even-indexed rows (0, 2, 4…) are shaded, which stripes the grid. This has to run
@@ -70,7 +70,7 @@ namespace teltazo.sazeman
         {
             try
             {
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_sazman().Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_sazman().Tables[0];
                 foreach (DataGridViewRow myrow in dataGridViewX1.Rows)
                 {
                     if (myrow.Index % 2 == 0)
@@ -146,11 +146,10 @@ namespace teltazo.sazeman
         {
             try
             {
-                int el_em = e.RowIndex;
                 // The hidden id_tasakol column carries the key of the clicked row.
                 // pablic_moteghayer.id_tasakol is shared state that vahed_parvandeh reads when it
                 // opens.
-                pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[el_em].Cells["id_tasakol"].Value.ToString());
+                pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_tasakol"].Value.ToString());
                 vahed_parvandeh frm = new vahed_parvandeh();
                 frm.Form11Properties_saz = this;
                 frm.ShowDialog();
@@ -170,7 +169,7 @@ namespace teltazo.sazeman
             {
                 // Reruns the name query on every keystroke. Failures are swallowed and keep the
                 // previous rows.
-                dataGridViewX1.DataSource = db_DB_lines_tashakol.select_all_tashakol_sazman_name(textBoxX2.Text).Tables[0];
+                dataGridViewX1.DataSource = db_tashakol.select_all_tashakol_sazman_name(textBoxX2.Text).Tables[0];
                 foreach (DataGridViewRow myrow in dataGridViewX1.Rows)
                 {
                     if (myrow.Index % 2 == 0)

@@ -140,8 +140,7 @@ namespace teltazo.masjed.list_khadamat
         {
             try
             {
-                int rowindex = e.RowIndex;
-                int id = Convert.ToInt32(dataGridViewX1.Rows[rowindex].Cells["id_khadamat_list_child"].Value.ToString());
+                int id = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_khadamat_list_child"].Value.ToString());
                 DataRow row = db_class.Get_T_khedmat_masjed_id_khedmat_masjed(id).Tables[0].Rows[0];
                 labelX1.Text = id.ToString();
                 comboBoxEx1.SelectedValue = Convert.ToInt32(row["id_khedmat"].ToString());

@@ -56,11 +56,11 @@ namespace teltazo.masjed.list_khadamat
 			}
 			// This runs after the data source is set because rebinding recreates the rows. Indexes
 			// 0, 2, 4 and so on get the tint.
-			foreach (DataGridViewRow thi in dataGridViewX1.Rows)
+			foreach (DataGridViewRow row in dataGridViewX1.Rows)
 			{
-				if (thi.Index % 2 == 0)
+				if (row.Index % 2 == 0)
 				{
-					thi.DefaultCellStyle.BackColor = Color.BlanchedAlmond;
+					row.DefaultCellStyle.BackColor = Color.BlanchedAlmond;
 				}
 			}
 		}
@@ -111,10 +111,9 @@ namespace teltazo.masjed.list_khadamat
 		{
 			try
 			{
-				int index = e.RowIndex;
-				int num = Convert.ToInt32(dataGridViewX1.Rows[index].Cells["id_list_khadamat"].Value.ToString());
-				textBoxX10.Text = db_class.Get_list_khadamat_id(num).Tables[0].Rows[0]["name_list_khadamat"].ToString();
-				labelX1.Text = num.ToString();
+				int id = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_list_khadamat"].Value.ToString());
+				textBoxX10.Text = db_class.Get_list_khadamat_id(id).Tables[0].Rows[0]["name_list_khadamat"].ToString();
+				labelX1.Text = id.ToString();
 			}
 			catch
 			{
@@ -133,9 +132,8 @@ namespace teltazo.masjed.list_khadamat
 		{
 			try
 			{
-				int index = e.RowIndex;
 				// The id comes from the hidden id column and is stored before the dialog opens.
-				pablic_moteghayer.id_list_khadamat_form = Convert.ToInt32(dataGridViewX1.Rows[index].Cells["id_list_khadamat"].Value.ToString());
+				pablic_moteghayer.id_list_khadamat_form = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_list_khadamat"].Value.ToString());
 				Form darkhast_one_list = new darkhast_one_list();
 				darkhast_one_list.ShowDialog();
 				darkhast_one_list.Dispose();
