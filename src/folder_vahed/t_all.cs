@@ -192,7 +192,7 @@ namespace teltazo.folder_vahed
             // the same dialog.
             pablic_moteghayer.id_tasakol = 0;
             tashakol f = new tashakol();
-            f.Form11Properties = this;
+            f.opener = this;
             f.ShowDialog();
             f.Dispose();
         }
@@ -255,7 +255,7 @@ namespace teltazo.folder_vahed
                  pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_tasakol"].Value.ToString());
 
                  tashakol f = new tashakol();
-                 f.Form11Properties = this;
+                 f.opener = this;
                  f.ShowDialog();
                  f.Dispose();
           }

@@ -54,7 +54,7 @@ namespace teltazo.folder_vahed
         protected int no_tashakol_sabet = 0;
 
         /// <summary>The t_all that opened the dialog; its list is reloaded after each save.</summary>
-        public t_all Form11Properties { get; set; }
+        public t_all opener { get; set; }
 
         public tashakol()
         {
@@ -63,7 +63,7 @@ namespace teltazo.folder_vahed
 
         protected virtual void form_record()
         {
-            Form11Properties.form_record();
+            opener.form_record();
         }
 
         private void tashakol_Shown(object sender, EventArgs e)

@@ -82,7 +82,7 @@ namespace teltazo.masjed
         {
             // Id 0 opens khedmat_new empty; a row click passes that row's id instead.
             pablic_moteghayer.id_khadamat = 0;
-            using (khedmat_new f = new khedmat_new { Form11Properties_khedmat = this }) f.ShowDialog();
+            using (khedmat_new f = new khedmat_new { opener = this }) f.ShowDialog();
         }
 
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -90,7 +90,7 @@ namespace teltazo.masjed
             try
             {
                 pablic_moteghayer.id_khadamat = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_khadamat"].Value.ToString());
-                using (khedmat_new f = new khedmat_new { Form11Properties_khedmat = this }) f.ShowDialog();
+                using (khedmat_new f = new khedmat_new { opener = this }) f.ShowDialog();
             }
             catch
             {

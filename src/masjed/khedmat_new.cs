@@ -43,22 +43,22 @@ namespace teltazo.masjed
         /// The list form that opened this one; it is refreshed after every insert, update and
         /// delete.
         /// </summary>
-        khadamat_all Form11Changes_khedmat = null;
+        khadamat_all opener_form = null;
          DB_masjed db_class = new DB_masjed();
         private System.ComponentModel.IContainer components = null;
          public khedmat_new()
         {
             this.InitializeComponent();
         }
-        public khadamat_all Form11Properties_khedmat
+        public khadamat_all opener
         {
             set
             {
-                this.Form11Changes_khedmat = value;
+                this.opener_form = value;
             }
             get
             {
-                return this.Form11Changes_khedmat;
+                return this.opener_form;
             }
         }
         /// <summary>
@@ -266,9 +266,9 @@ namespace teltazo.masjed
                  textBoxX4.Text,
                  Convert.ToInt32(comboBoxEx5.SelectedValue.ToString())
                 ).ToString();
-                // Form11Properties_khedmat must be set by the opener before any save or delete, or
+                // opener must be set by the form that opens this one before any save or delete, or
                 // this call throws.
-                Form11Properties_khedmat.refresh_khedmat();
+                opener.refresh_khedmat();
                 MessageBox.Show("یک رکورد اضافه شد");
                 return ;
             }
@@ -285,7 +285,7 @@ namespace teltazo.masjed
                  Convert.ToInt32(comboBoxEx4.SelectedValue.ToString()),
                  textBoxX4.Text,
                  Convert.ToInt32(comboBoxEx5.SelectedValue.ToString()));
-            Form11Properties_khedmat.refresh_khedmat();
+            opener.refresh_khedmat();
               MessageBox.Show("یک رکورد ویرایش شد");
 
         }
@@ -327,7 +327,7 @@ namespace teltazo.masjed
                                               MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.No) return;
   
             db_class.delete_khedmat(Convert.ToInt32(labelX1.Text));
-            Form11Properties_khedmat.refresh_khedmat();
+            opener.refresh_khedmat();
             // Resets to insert mode, so the deleted id is not kept in labelX1.
             new_re();
 

@@ -224,7 +224,7 @@ namespace teltazo.masjed
             pablic_moteghayer.id_masjed_form = 0;
             // ShowDialog blocks, so pablic_moteghayer.id_masjed_form keeps its value while the
             // dialog is open.
-            using (masjed_form f = new masjed_form { Form11Properties_m = this }) f.ShowDialog();
+            using (masjed_form f = new masjed_form { opener = this }) f.ShowDialog();
         }
 
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -235,7 +235,7 @@ namespace teltazo.masjed
                 // fine, but renaming or removing it makes the click do nothing, because the catch
                 // swallows the error.
                 pablic_moteghayer.id_masjed_form = Convert.ToInt32(this.dataGridViewX1.Rows[e.RowIndex].Cells["id_masjed"].Value.ToString());
-                using (masjed_form f = new masjed_form { Form11Properties_m = this }) f.ShowDialog();
+                using (masjed_form f = new masjed_form { opener = this }) f.ShowDialog();
             }
             catch
             {

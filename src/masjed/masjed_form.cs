@@ -57,7 +57,7 @@ namespace teltazo.masjed
         private DB_masjed db_class = new DB_masjed();
 
         /// <summary>The masjed_all that opened the form; its list is reloaded after each save.</summary>
-        public masjed_all Form11Properties_m { get; set; }
+        public masjed_all opener { get; set; }
 
         public masjed_form()
         {
@@ -148,7 +148,7 @@ namespace teltazo.masjed
                 db_class.aup_T_masjed(Convert.ToInt32(labelX1.Text), adad(textBoxX7.Text), mantaghe, v_tarh_masjed, textBoxX1.Text, textBoxX2.Text, textBoxX5.Text, textBoxX6.Text, textBoxX3.Text, adad(textBoxX8.Text), textBoxX9.Text);
                 MessageBox.Show("یک رکورد ویرایش شد");
             }
-            Form11Properties_m.get_all_masjed();
+            opener.get_all_masjed();
         }
 
         private void buttonX3_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace teltazo.masjed
         {
             pablic_moteghayer.id_masjed_form_tashakol = Convert.ToInt32(labelX1.Text);
             pablic_moteghayer.id_tashakol_masjed = id_tashakol_masjed;
-            using (tashako_masjed f = new tashako_masjed { Form11Properties_masjed_form_t = this }) f.ShowDialog();
+            using (tashako_masjed f = new tashako_masjed { opener = this }) f.ShowDialog();
         }
 
         private void buttonX4_Click(object sender, EventArgs e)

@@ -17,7 +17,7 @@ namespace teltazo.masjed
 		/// The owning form, set by the caller. Saving calls refresh_tashakol on it, so it must be
 		/// assigned before the save button is used.
 		/// </summary>
-		private masjed_form Form11Changes_masjed_form_t = null;
+		private masjed_form opener_form = null;
 
 		private DB_masjed db_class = new DB_masjed();
 
@@ -49,15 +49,15 @@ namespace teltazo.masjed
 
 		private ButtonX buttonX11;
 
-		public masjed_form Form11Properties_masjed_form_t
+		public masjed_form opener
 		{
 			get
 			{
-				return this.Form11Changes_masjed_form_t;
+				return this.opener_form;
 			}
 			set
 			{
-				this.Form11Changes_masjed_form_t = value;
+				this.opener_form = value;
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace teltazo.masjed
 							MessageBox.Show("یک رکورد ویرایش شد");
 						}
 						// The owner's list is refreshed after both inserts and updates.
-						this.Form11Properties_masjed_form_t.refresh_tashakol();
+						this.opener.refresh_tashakol();
 					}
 				}
 			}

@@ -95,7 +95,7 @@ namespace teltazo.sazeman
             vahed_parvandeh frm = new vahed_parvandeh();
             // Gives the dialog a reference back to this form, so it can call form_record to reload
             // the grid after saving.
-            frm.Form11Properties_saz = this;
+            frm.opener = this;
             frm.ShowDialog();
             frm.Dispose();
         }
@@ -151,7 +151,7 @@ namespace teltazo.sazeman
                 // opens.
                 pablic_moteghayer.id_tasakol = Convert.ToInt32(dataGridViewX1.Rows[e.RowIndex].Cells["id_tasakol"].Value.ToString());
                 vahed_parvandeh frm = new vahed_parvandeh();
-                frm.Form11Properties_saz = this;
+                frm.opener = this;
                 frm.ShowDialog();
                 frm.Dispose();
             }

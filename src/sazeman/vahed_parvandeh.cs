@@ -7,7 +7,7 @@ namespace teltazo.sazeman
     public class vahed_parvandeh : folder_vahed.tashakol
     {
         /// <summary>The vahed that opened the dialog.</summary>
-        public vahed Form11Properties_saz { get; set; }
+        public vahed opener { get; set; }
 
         public vahed_parvandeh()
         {
@@ -18,7 +18,7 @@ namespace teltazo.sazeman
 
         protected override void form_record()
         {
-            Form11Properties_saz.form_record();
+            opener.form_record();
         }
     }
 }
