@@ -217,15 +217,15 @@ namespace teltazo.folder_vahed
                 // A value of 0 means all permit types and falls back to get_all, which still
                 // applies the code box. A non-numeric selected value throws, and the empty catch
                 // leaves the grid unchanged.
-                int ids = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());
+                int id_no = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());
 
-                if (ids == 0)
+                if (id_no == 0)
                 {
                     get_all();
                 }
                 else
                 {
-                    this.get_nomojavez_tashakol(Convert.ToInt32(comboBoxEx1.SelectedValue.ToString()));
+                    this.get_nomojavez_tashakol(id_no);
                 }
                
             }
@@ -320,11 +320,11 @@ namespace teltazo.folder_vahed
             }
             else
             {
-                 a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol  where (no_tashakol='{0}')", Convert.ToInt32(comboBoxEx1.SelectedValue.ToString())), con);
+                 a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol  where (no_tashakol='{0}')", no_tashakool), con);
                 a.Fill(tic_sql);
             }
 
-            int t = Convert.ToInt32(tic_sql.Rows.Count.ToString());
+            int t = tic_sql.Rows.Count;
             for (int i = 0; i < t; i++)
             {
 

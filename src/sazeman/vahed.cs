@@ -114,14 +114,14 @@ namespace teltazo.sazeman
             {
                 // A selected value of 0 means no permit filter, so all rows are shown. Any
                 // non-numeric or null value throws, and the empty catch leaves the grid as it was.
-                int get_val = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());
-                if (get_val == 0)
+                int id_no = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());
+                if (id_no == 0)
                 {
                     get_all();
                 }
                 else
                 {
-                    get_nomojavez_tashakol(Convert.ToInt32(comboBoxEx1.SelectedValue.ToString()));
+                    get_nomojavez_tashakol(id_no);
                 }
             }
             catch
