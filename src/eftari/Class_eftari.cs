@@ -8,14 +8,14 @@ namespace teltazo.eftari
         public int Insert_T_grop_eftari(string name_grop_eftari, int type_of)
         {
             DBHandler db = new DBHandler();
-            int i = 0;
+            int id = 0;
 
 
             // Every text value goes through EscapeSql before it is placed between quotes. The int
             // type_of is also quoted and depends on the database converting '3' to a number.
             string sql = string.Format("INSERT T_grop_eftari ( name_grop_eftari, type_of) VALUES ('{0}','{1}')", EscapeSql(name_grop_eftari), type_of);
-            i = db.SetData_ReturnId(sql);
-            return i;
+            id = db.SetData_ReturnId(sql);
+            return id;
         }
         public int aup_T_grop_eftari(int id_grop_eftari, string name_grop_eftari, int type_of)
         {
@@ -55,7 +55,7 @@ namespace teltazo.eftari
 
         {
             DBHandler db = new DBHandler();
-            int i = 0;
+            int id = 0;
 
 
             // Values are bound to the column list by position. The order of the {n} placeholders
@@ -63,8 +63,8 @@ namespace teltazo.eftari
             string sql = string.Format("INSERT T_toze_eftari(no_darkhast, shomareh_nameh,trarekh_nameh,taeydkonandeh,mahal_tozeh,rabet_tozeh,tel_rabet_tozeh,tedad_eftari,id_grop_eftari,tozehat,tarekh,tarekh_n) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')", 
                   no_darkhast, EscapeSql(shomareh_nameh), EscapeSql(trarekh_nameh), taeydkonandeh, EscapeSql(mahal_tozeh), EscapeSql(rabet_tozeh), EscapeSql(tel_rabet_tozeh), tedad_eftari,
             id_grop_eftari, EscapeSql(tozehat), EscapeSql(tarekh), tarekh_n);
-            i = db.SetData_ReturnId(sql);
-            return i;
+            id = db.SetData_ReturnId(sql);
+            return id;
         }
         public int aup_T_toze_eftari(int eftari_id, int no_darkhast, string shomareh_nameh, string trarekh_nameh, int taeydkonandeh, string mahal_tozeh, string rabet_tozeh, string tel_rabet_tozeh, int tedad_eftari,
             int id_grop_eftari, string tozehat, string tarekh, int tarekh_n)
