@@ -18,8 +18,8 @@ namespace teltazo.masjed.list_khadamat
         public DataSet Get_list_khadamat_id(int id)
         {
             DataSet dsShow = new DataSet();
-            DBHandler dbShow = new DBHandler();
-            dsShow = dbShow.GetData
+            DBHandler db = new DBHandler();
+            dsShow = db.GetData
                (string.Format("SELECT * FROM T_list_khadamat WHERE (id_list_khadamat='{0}')", id), "T_list_khadamat");
             return dsShow;
         }
@@ -27,8 +27,8 @@ namespace teltazo.masjed.list_khadamat
         public DataSet Get_list_khadamat()
         {
             DataSet dsShow = new DataSet();
-            DBHandler dbShow = new DBHandler();
-            dsShow = dbShow.GetData
+            DBHandler db = new DBHandler();
+            dsShow = db.GetData
                (string.Format("SELECT * FROM T_list_khadamat "), "T_list_khadamat");
             return dsShow;
         }
@@ -37,20 +37,20 @@ namespace teltazo.masjed.list_khadamat
 
         public int Insert_list_khadamat(string name_list_khadamat)
         {
-            DBHandler dbInsert = new DBHandler();
+            DBHandler db = new DBHandler();
             int id = 0;
             string Query = string.Format("INSERT T_list_khadamat (name_list_khadamat) VALUES ('{0}')",
                 Escape(name_list_khadamat));
             // Returns whatever SetData_ReturnId yields for the insert, which callers can use as
             // the new list's id.
-            id = dbInsert.SetData_ReturnId(Query);
+            id = db.SetData_ReturnId(Query);
             return id;
         }
 
 
         public int aup_list_khadamat(int id_list_khadamat, string name_list_khadamat)
         {
-            DBHandler dbupdate = new DBHandler();
+            DBHandler db = new DBHandler();
 
 
             String Query;
@@ -58,7 +58,7 @@ namespace teltazo.masjed.list_khadamat
             // cannot carry quote characters.
             Query = String.Format("update T_list_khadamat  set name_list_khadamat='{1}' where (id_list_khadamat='{0}')",
             id_list_khadamat, Escape(name_list_khadamat));
-            dbupdate.SetData(Query);
+            db.SetData(Query);
             // Always returns 0 whatever the update affected, so callers cannot tell from this
             // value whether a row changed.
             return 0;
@@ -68,8 +68,8 @@ namespace teltazo.masjed.list_khadamat
         public  DataSet Get_khadamat_masjed( int id_list_khadamat)
         {
             DataSet dsShow = new DataSet();
-            DBHandler dbShow = new DBHandler();
-            dsShow = dbShow.GetData
+            DBHandler db = new DBHandler();
+            dsShow = db.GetData
                (string.Format("SELECT * FROM V_khadamat_list_child WHERE (id_list_khadamat = '{0}') ", id_list_khadamat), "V_khadamat_list_child");
             return dsShow;
         }
@@ -82,8 +82,8 @@ namespace teltazo.masjed.list_khadamat
         public DataSet sum_mab_khedmat_masjed(int id_list_khadamat)
         {
             DataSet dsShow = new DataSet();
-            DBHandler dbShow = new DBHandler();
-            dsShow = dbShow.GetData
+            DBHandler db = new DBHandler();
+            dsShow = db.GetData
                (string.Format("SELECT * FROM V_sum_mab_khadamat_list_child WHERE (id_list_khadamat = '{0}') ", id_list_khadamat), "V_sum_mab_khadamat_list_child");
             return dsShow;
         }
@@ -99,14 +99,14 @@ namespace teltazo.masjed.list_khadamat
             Int64 tedad2 = Convert.ToInt64(tedad);
             Int64 mab_kol = mab2 * tedad2;
 
-            DBHandler dbInsert = new DBHandler();
+            DBHandler db = new DBHandler();
             int id = 0;
             // The stored total mab_kol is always computed here from tedad and mab, never taken
             // from the caller, so it stays equal to their product for each row written through
             // this class.
             string Query = string.Format("INSERT T_khadamat_list_child (id_list_khadamat,id_khedmat,tedad,mab,vahed,id_vazeyat_darkast,name_khadamat,mab_kol,sal,id_markz_hazeneh,tarekh_eray_khedmat) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')",
             id_list_khadamat , id_khedmat , tedad , mab, Escape(vahed), id_vazeyat_darkast , Escape(name_khadamat) ,mab_kol ,  sal, id_markz_hazeneh ,  Escape(tarekh_eray_khedmat));
-            id = dbInsert.SetData_ReturnId(Query);
+            id = db.SetData_ReturnId(Query);
             return id;
         }
 
@@ -121,10 +121,10 @@ namespace teltazo.masjed.list_khadamat
             Int64 tedad2 = Convert.ToInt64(tedad);
             Int64 mab_kol = mab2 * tedad2;
 
-            DBHandler dbInsert = new DBHandler();
+            DBHandler db = new DBHandler();
             string Query = string.Format("update T_khadamat_list_child  set id_khedmat='{1}',tedad='{2}' ,mab='{3}',vahed='{4}',id_vazeyat_darkast='{5}',name_khadamat='{6}',mab_kol='{7}',sal='{8}',id_markz_hazeneh='{9}',tarekh_eray_khedmat='{10}' where (id_khadamat_list_child='{0}')",
             id_khadamat_list_child, id_khedmat, tedad, mab, Escape(vahed), id_vazeyat_darkast, Escape(name_khadamat), mab_kol, sal, id_markz_hazeneh, Escape(tarekh_eray_khedmat));
-            dbInsert.SetData(Query);
+            db.SetData(Query);
             // Always returns 0, so a missing id_khadamat_list_child is not reported to the caller.
             return 0;
         }
@@ -135,8 +135,8 @@ namespace teltazo.masjed.list_khadamat
 
         {
             DataSet dsShow = new DataSet();
-            DBHandler dbShow = new DBHandler();
-            dsShow = dbShow.GetData
+            DBHandler db = new DBHandler();
+            dsShow = db.GetData
                (string.Format("SELECT * FROM T_khadamat_list_child WHERE (id_khadamat_list_child = '{0}') ", id_khadamat_list_child), "T_khadamat_list_child");
             return dsShow;
 
@@ -145,12 +145,12 @@ namespace teltazo.masjed.list_khadamat
 
         public  int delete_khedmat_masjed( int  id_khadamat_list_child)
         {
-            DBHandler dbupdate = new DBHandler();
+            DBHandler db = new DBHandler();
 
              String Query;
              Query = String.Format("delete T_khadamat_list_child WHERE (id_khadamat_list_child='{0}')",
              id_khadamat_list_child);
-            dbupdate.SetData(Query);
+            db.SetData(Query);
             return 0;
         }
         
