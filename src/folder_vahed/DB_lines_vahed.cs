@@ -85,9 +85,9 @@ namespace teltazo.folder_vahed
         {
             DBHandler db = new DBHandler();
             int id = 0;
-            String sen = string.Format("INSERT T_vahed (id_blok,id_tabegheh,id_shomareh_vahed,kod_posti,shenaseh_bargh,shenaseh_ab,shenaseh_gaz,shomareh_anbari,shomareh_parkeng,tel_vahed,masahat_vahed,kod_tekta_vahed) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')"
+            String query = string.Format("INSERT T_vahed (id_blok,id_tabegheh,id_shomareh_vahed,kod_posti,shenaseh_bargh,shenaseh_ab,shenaseh_gaz,shomareh_anbari,shomareh_parkeng,tel_vahed,masahat_vahed,kod_tekta_vahed) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')"
                 , id_blok, id_tabegheh, id_shomareh_vahed, Escape(kod_posti), Escape(shenaseh_bargh), Escape(shenaseh_ab), Escape(shenaseh_gaz), Escape(shomareh_anbari), Escape(shomareh_parkeng), Escape(tel_zarori), Escape(masahat_vahed), Escape(kod_tekta_vahed));
-            id = db.SetData_ReturnId(sen);
+            id = db.SetData_ReturnId(query);
             return id;
 
 
@@ -98,9 +98,9 @@ namespace teltazo.folder_vahed
         public int aup_vahed_kod( int id_vahed, String kod_tekta_vahed)
         {
             DBHandler db = new DBHandler();
-            String sen = String.Format("update T_vahed  set kod_tekta_vahed='{1}' where (id_vahed='{0}')"
+            String query = String.Format("update T_vahed  set kod_tekta_vahed='{1}' where (id_vahed='{0}')"
                , id_vahed, Escape(kod_tekta_vahed));
-            db.SetData(sen);
+            db.SetData(query);
 
             return 0;
         }
@@ -110,9 +110,9 @@ namespace teltazo.folder_vahed
         public int aup_vahed(int id_vahed, int id_blok, int id_tabegheh, int id_shomareh_vahed, String kod_posti, String shenaseh_bargh, String shenaseh_ab, String shenaseh_gaz, String shomareh_anbari, String shomareh_parkeng, String tel_zarori, String masahat_vahed)
         {
             DBHandler db = new DBHandler();
-            String sen = String.Format("update T_vahed  set id_blok='{1}',id_tabegheh='{2}',id_shomareh_vahed='{3}',kod_posti='{4}',shenaseh_bargh='{5}',shenaseh_ab='{6}',shenaseh_gaz='{7}',shomareh_anbari='{8}',shomareh_parkeng='{9}',tel_vahed='{10}',masahat_vahed='{11}' where (id_vahed='{0}')"
+            String query = String.Format("update T_vahed  set id_blok='{1}',id_tabegheh='{2}',id_shomareh_vahed='{3}',kod_posti='{4}',shenaseh_bargh='{5}',shenaseh_ab='{6}',shenaseh_gaz='{7}',shomareh_anbari='{8}',shomareh_parkeng='{9}',tel_vahed='{10}',masahat_vahed='{11}' where (id_vahed='{0}')"
                 , id_vahed, id_blok, id_tabegheh, id_shomareh_vahed, Escape(kod_posti), Escape(shenaseh_bargh), Escape(shenaseh_ab), Escape(shenaseh_gaz), Escape(shomareh_anbari), Escape(shomareh_parkeng), Escape(tel_zarori), Escape(masahat_vahed));
-            db.SetData(sen);
+            db.SetData(query);
 
             return 0;
 

@@ -309,38 +309,38 @@ namespace teltazo.folder_vahed
             int no_tashakool = Convert.ToInt32(comboBoxEx1.SelectedValue.ToString());
            
 
-            DataTable tic_sql = new DataTable();
-            SqlDataAdapter a;
+            DataTable tashakol_table = new DataTable();
+            SqlDataAdapter adapter;
             if (no_tashakool == 0)
             {
                 // Type 0 prints only groups whose no_tashakol is '1' or '2', newest id first. A
                 // specific type is printed without an ORDER BY.
-                a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol where (no_tashakol='1')or (no_tashakol='2') ORDER BY id_tasakol DESC"), con);
-                a.Fill(tic_sql);
+                adapter = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol where (no_tashakol='1')or (no_tashakol='2') ORDER BY id_tasakol DESC"), con);
+                adapter.Fill(tashakol_table);
             }
             else
             {
-                 a = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol  where (no_tashakol='{0}')", no_tashakool), con);
-                a.Fill(tic_sql);
+                 adapter = new SqlDataAdapter(string.Format("SELECT * FROM V_tashakol  where (no_tashakol='{0}')", no_tashakool), con);
+                adapter.Fill(tashakol_table);
             }
 
-            int t = tic_sql.Rows.Count;
-            for (int i = 0; i < t; i++)
+            int count = tashakol_table.Rows.Count;
+            for (int i = 0; i < count; i++)
             {
 
                 // radif is 1-based, matching the grid's Column1.
                 numradif = i + 1;
                 var datarow = data.NewRow();
                 datarow["radif"] = numradif.ToString();
-                datarow["name_tashakol"] = tic_sql.Rows[i]["name_tashakol"].ToString();
+                datarow["name_tashakol"] = tashakol_table.Rows[i]["name_tashakol"].ToString();
                 // Columns are renamed for the report. kod_mojavez becomes kod_tashakol,
                 // name_public becomes no_tashakol and kod_hamyar becomes kod_hami.
-                datarow["kod_tashakol"] = tic_sql.Rows[i]["kod_mojavez"].ToString();
-                datarow["no_tashakol"] = tic_sql.Rows[i]["name_public"].ToString();
-                datarow["kod_hami"] = tic_sql.Rows[i]["kod_hamyar"].ToString();
-                datarow["masol"] = tic_sql.Rows[i]["masol"].ToString();
-                datarow["kod_meli"] = tic_sql.Rows[i]["kod_meli_masol"].ToString();
-                datarow["tel"] = tic_sql.Rows[i]["tel_masol"].ToString();
+                datarow["kod_tashakol"] = tashakol_table.Rows[i]["kod_mojavez"].ToString();
+                datarow["no_tashakol"] = tashakol_table.Rows[i]["name_public"].ToString();
+                datarow["kod_hami"] = tashakol_table.Rows[i]["kod_hamyar"].ToString();
+                datarow["masol"] = tashakol_table.Rows[i]["masol"].ToString();
+                datarow["kod_meli"] = tashakol_table.Rows[i]["kod_meli_masol"].ToString();
+                datarow["tel"] = tashakol_table.Rows[i]["tel_masol"].ToString();
                 data.Rows.Add(datarow);
             }
 

@@ -27,9 +27,9 @@ namespace teltazo.mali
         {
             DBHandler Db = new DBHandler();
             int id = 0;
-            string s1 = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,sharh_sanad_kholaseh,tag_sandogh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}')",
+            string query = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,sharh_sanad_kholaseh,tag_sandogh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}')",
             id_vahed, id_hesabdari, mab_bedehkar, 0, Quote(sharh_sanad), Quote(tarekh), 1,Quote(sharh_sanad_kholaseh),0,id_grup_mali);
-            id = Db.SetData_ReturnId(s1);
+            id = Db.SetData_ReturnId(query);
             return id;
         }
         /// <summary>
@@ -40,8 +40,8 @@ namespace teltazo.mali
         {
             DBHandler Db = new DBHandler();
             int id = 0;
-            string s1 = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,no_varez,resed,pardakhkonandeh,tag_sandogh,sharh_sanad_kholaseh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')", id_vahed, id_hesabdari, 0, mab_bestankar, Quote(sharh_sanad), Quote(tarekh), 2, no_varez, Quote(resed),Quote(pardakhkonandeh),tag_sandogh,Quote(sharh_sanad_kholaseh), id_grup_mali);
-            id = Db.SetData_ReturnId(s1);
+            string query = string.Format("INSERT T_mali (id_vahed,id_hesabdari,mab_bedehkar,mab_bestankar,sharh_sanad,tarekh,type_of_sanad,no_varez,resed,pardakhkonandeh,tag_sandogh,sharh_sanad_kholaseh,id_grup_mali) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')", id_vahed, id_hesabdari, 0, mab_bestankar, Quote(sharh_sanad), Quote(tarekh), 2, no_varez, Quote(resed),Quote(pardakhkonandeh),tag_sandogh,Quote(sharh_sanad_kholaseh), id_grup_mali);
+            id = Db.SetData_ReturnId(query);
             return id;
         }
         /// <summary>
@@ -51,8 +51,8 @@ namespace teltazo.mali
         public int aup_sanad_bedehkar(int id_sanad, int id_hesabdari,int mab_bedehkar, string sharh_sanad,string tarekh,string sharh_sanad_kholaseh)
         {
             DBHandler Db = new DBHandler();
-            string s = string.Format("update T_mali  set id_hesabdari='{1}',mab_bedehkar='{2}',sharh_sanad='{3}',tarekh='{4}',sharh_sanad_kholaseh='{5}' where (id_sanad='{0}')", id_sanad, id_hesabdari, mab_bedehkar, Quote(sharh_sanad), Quote(tarekh),Quote(sharh_sanad_kholaseh));
-            Db.SetData(s);
+            string query = string.Format("update T_mali  set id_hesabdari='{1}',mab_bedehkar='{2}',sharh_sanad='{3}',tarekh='{4}',sharh_sanad_kholaseh='{5}' where (id_sanad='{0}')", id_sanad, id_hesabdari, mab_bedehkar, Quote(sharh_sanad), Quote(tarekh),Quote(sharh_sanad_kholaseh));
+            Db.SetData(query);
             return 0;
         }
         /// <summary>
@@ -62,8 +62,8 @@ namespace teltazo.mali
         public int aup_sanad_bestankar(int id_sanad, int id_hesabdari, int mab_bestankar, string sharh_sanad, string tarekh, int no_varez, string resed, string pardakhkonandeh,string sharh_sanad_kholaseh)
         {
             DBHandler Db = new DBHandler();
-            string s = string.Format("update T_mali  set id_hesabdari='{1}',mab_bestankar='{2}',sharh_sanad='{3}',tarekh='{4}',no_varez='{5}',resed='{6}',pardakhkonandeh='{7}',sharh_sanad_kholaseh='{8}' where (id_sanad='{0}')", id_sanad, id_hesabdari, mab_bestankar, Quote(sharh_sanad), Quote(tarekh), no_varez, Quote(resed), Quote(pardakhkonandeh), Quote(sharh_sanad_kholaseh));
-            Db.SetData(s);
+            string query = string.Format("update T_mali  set id_hesabdari='{1}',mab_bestankar='{2}',sharh_sanad='{3}',tarekh='{4}',no_varez='{5}',resed='{6}',pardakhkonandeh='{7}',sharh_sanad_kholaseh='{8}' where (id_sanad='{0}')", id_sanad, id_hesabdari, mab_bestankar, Quote(sharh_sanad), Quote(tarekh), no_varez, Quote(resed), Quote(pardakhkonandeh), Quote(sharh_sanad_kholaseh));
+            Db.SetData(query);
             return 0;
         }
         /// <summary>
@@ -73,8 +73,8 @@ namespace teltazo.mali
         public int aup_sanad_bestankar_id_tag(int tag_sandogh, int id_hesabdari, int mab_bestankar, string sharh_sanad, string tarekh, int no_varez, string resed, string pardakhkonandeh,string sharh_sanad_kholaseh)
         {
             DBHandler Db = new DBHandler();
-            string s = string.Format("update T_mali  set mab_bestankar='{2}',sharh_sanad='{3}',tarekh='{4}',no_varez='{5}',resed='{6}',pardakhkonandeh='{7}',sharh_sanad_kholaseh='{8}' where (tag_sandogh='{0}')", tag_sandogh,id_hesabdari,mab_bestankar,Quote(sharh_sanad),Quote(tarekh),no_varez,Quote(resed),Quote(pardakhkonandeh), Quote(sharh_sanad_kholaseh));
-            Db.SetData(s);
+            string query = string.Format("update T_mali  set mab_bestankar='{2}',sharh_sanad='{3}',tarekh='{4}',no_varez='{5}',resed='{6}',pardakhkonandeh='{7}',sharh_sanad_kholaseh='{8}' where (tag_sandogh='{0}')", tag_sandogh,id_hesabdari,mab_bestankar,Quote(sharh_sanad),Quote(tarekh),no_varez,Quote(resed),Quote(pardakhkonandeh), Quote(sharh_sanad_kholaseh));
+            Db.SetData(query);
             return 0;
         }
         /// <summary>
@@ -83,8 +83,8 @@ namespace teltazo.mali
         public int aup_sanad_bestankar_idsanasandogh(int id_sanad, int tag_sandogh)
         {
             DBHandler Db = new DBHandler();
-            string s = string.Format("update T_mali  set tag_sandogh='{1}' where (id_sanad='{0}')", id_sanad, tag_sandogh);
-            Db.SetData(s);
+            string query = string.Format("update T_mali  set tag_sandogh='{1}' where (id_sanad='{0}')", id_sanad, tag_sandogh);
+            Db.SetData(query);
             return 0;
         }
         /// <summary>

@@ -578,9 +578,9 @@ namespace teltazo.masjed
         {
             // mab is already Int64, so this conversion does not change its value. It only widens
             // tedad before the multiplication.
-            Int64 mab1 = Convert.ToInt64(mab);
-            Int64 tedad1 = Convert.ToInt64(tedad);
-            Int64 mab_kol = mab1 * tedad1;
+            Int64 mab64 = Convert.ToInt64(mab);
+            Int64 tedad64 = Convert.ToInt64(tedad);
+            Int64 mab_kol = mab64 * tedad64;
 
             DBHandler db = new DBHandler();
             int id = 0;
@@ -597,9 +597,9 @@ namespace teltazo.masjed
         /// </summary>
         public int aup_T_khedmat_masjed(int id_khedmat_masjed, int id_khedmat, int tedad, Int64 mab, string vahed, int id_vazeyat_darkast, string name_khadamat, int sal, int id_markz_hazeneh, int sry, string tarekh_eray_khedmat)
         {
-            Int64 mab1 = Convert.ToInt64(mab);
-            Int64 tedad1 = Convert.ToInt64(tedad);
-            Int64 mab_kol = mab1 * tedad1;
+            Int64 mab64 = Convert.ToInt64(mab);
+            Int64 tedad64 = Convert.ToInt64(tedad);
+            Int64 mab_kol = mab64 * tedad64;
 
             DBHandler db = new DBHandler();
 
@@ -636,21 +636,21 @@ namespace teltazo.masjed
         public int delete_khedmat(int id_khadamat)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_khadamat WHERE (id_khadamat='{0}')";
+            String strSql = @"delete T_khadamat WHERE (id_khadamat='{0}')";
             
-            strSql1 = string.Format(strSql1, id_khadamat);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_khadamat);
+            db.SetData(strSql);
             return 0;
         }
         public int delete_khedmat_masjed(int id_khedmat_masjed)
         {
             DBHandler db = new DBHandler();
 
-            String strSql1 = @"delete T_khedmat_masjed WHERE (id_khedmat_masjed='{0}')";
+            String strSql = @"delete T_khedmat_masjed WHERE (id_khedmat_masjed='{0}')";
 
            
-            strSql1 = string.Format(strSql1, id_khedmat_masjed);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_khedmat_masjed);
+            db.SetData(strSql);
             
             return 0;
         }
@@ -706,19 +706,19 @@ namespace teltazo.masjed
         public int delete_T_arkan_masjed(int id_masjed)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_arkan_masjed WHERE (id_masjed='{0}')";
+            String strSql = @"delete T_arkan_masjed WHERE (id_masjed='{0}')";
 
-            strSql1 = string.Format(strSql1, id_masjed);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_masjed);
+            db.SetData(strSql);
             return 0;
         }
         public int delete_T_tashalol_masjed(int id_masjed)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_tashalol_masjed WHERE (id_masjed='{0}')";
+            String strSql = @"delete T_tashalol_masjed WHERE (id_masjed='{0}')";
 
-            strSql1 = string.Format(strSql1, id_masjed);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_masjed);
+            db.SetData(strSql);
             return 0;
         }
         /// <summary>
@@ -728,10 +728,10 @@ namespace teltazo.masjed
         public int delete_T_masjed(int id_masjed)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_masjed WHERE (id_masjed='{0}')";
+            String strSql = @"delete T_masjed WHERE (id_masjed='{0}')";
 
-            strSql1 = string.Format(strSql1, id_masjed);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_masjed);
+            db.SetData(strSql);
             return 0;
         }
         /// <summary>
@@ -741,19 +741,19 @@ namespace teltazo.masjed
         public int delete_T_tashakol(int kod_masjed)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_tashakol WHERE (kod_masjed='{0}')";
+            String strSql = @"delete T_tashakol WHERE (kod_masjed='{0}')";
 
-            strSql1 = string.Format(strSql1, kod_masjed);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, kod_masjed);
+            db.SetData(strSql);
             return 0;
         }
         public int delete_T_tashakol_idtashakol(int id_tasakol)
         {
             DBHandler db = new DBHandler();
-            String strSql1 = @"delete T_tashakol WHERE (id_tasakol='{0}')";
+            String strSql = @"delete T_tashakol WHERE (id_tasakol='{0}')";
 
-            strSql1 = string.Format(strSql1, id_tasakol);
-            db.SetData(strSql1);
+            strSql = string.Format(strSql, id_tasakol);
+            db.SetData(strSql);
             return 0;
         }
 

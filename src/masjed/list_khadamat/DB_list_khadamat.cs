@@ -95,9 +95,9 @@ namespace teltazo.masjed.list_khadamat
             // Widened to 64 bits before multiplying so that a large quantity times a large unit
             // price does not overflow int; for example 100000 * 50000 gives 5000000000, which is
             // past Int32.MaxValue.
-            Int64 mab2 = Convert.ToInt64(mab);
-            Int64 tedad2 = Convert.ToInt64(tedad);
-            Int64 mab_kol = mab2 * tedad2;
+            Int64 mab64 = Convert.ToInt64(mab);
+            Int64 tedad64 = Convert.ToInt64(tedad);
+            Int64 mab_kol = mab64 * tedad64;
 
             DBHandler db = new DBHandler();
             int id = 0;
@@ -117,9 +117,9 @@ namespace teltazo.masjed.list_khadamat
 
             // The total is recomputed on every edit, so changing the quantity or the unit price
             // also rewrites mab_kol; it uses the same 64-bit product as the insert.
-            Int64 mab2 = Convert.ToInt64(mab);
-            Int64 tedad2 = Convert.ToInt64(tedad);
-            Int64 mab_kol = mab2 * tedad2;
+            Int64 mab64 = Convert.ToInt64(mab);
+            Int64 tedad64 = Convert.ToInt64(tedad);
+            Int64 mab_kol = mab64 * tedad64;
 
             DBHandler db = new DBHandler();
             string Query = string.Format("update T_khadamat_list_child  set id_khedmat='{1}',tedad='{2}' ,mab='{3}',vahed='{4}',id_vazeyat_darkast='{5}',name_khadamat='{6}',mab_kol='{7}',sal='{8}',id_markz_hazeneh='{9}',tarekh_eray_khedmat='{10}' where (id_khadamat_list_child='{0}')",
